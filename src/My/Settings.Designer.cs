@@ -1,0 +1,75 @@
+using System;
+using System.Configuration;
+using System.Runtime.CompilerServices;
+using Microsoft.VisualBasic;
+using System.Diagnostics;
+using Microsoft.VisualBasic.CompilerServices;
+using System.CodeDom.Compiler;
+
+namespace Tennis_Scoreboard_Pro.My
+{
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "12.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal sealed class MySettings : global::System.Configuration.ApplicationSettingsBase
+    {
+        private static bool addedHandler;
+
+        private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.SettingsBase.Synchronized(new MySettings())));
+
+        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+
+        public MySettings()
+        {
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        private static void AutoSaveSettings(object sender, global::System.EventArgs e)
+        {
+            if (My.MyProject.Application.SaveMySettingsOnExit)
+            {
+                My.MySettingsProperty.Settings.Save();
+            }
+        }
+
+        public static MySettings Default
+        {
+            get
+            {
+                if (!addedHandler)
+                {
+                    object obj = addedHandlerLockObject;
+                    ObjectFlowControl.CheckForSyncLockOnValueType(obj);
+                    lock (obj)
+                    {
+                        if (!addedHandler)
+                        {
+                            My.MyProject.Application.Shutdown += AutoSaveSettings;
+                            addedHandler = true;
+                        }
+                    }
+                }
+                return defaultInstance;
+            }
+        }
+    }
+}
+
+namespace Tennis_Scoreboard_Pro.My
+{
+    [Microsoft.VisualBasic.HideModuleName]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [StandardModule]
+    internal sealed class MySettingsProperty
+    {
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static global::Tennis_Scoreboard_Pro.My.MySettings Settings
+        {
+            get
+            {
+                return global::Tennis_Scoreboard_Pro.My.MySettings.Default;
+            }
+        }
+    }
+}
