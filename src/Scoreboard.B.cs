@@ -10,7 +10,7 @@ namespace Tennis_Scoreboard_Pro {
         /// Each side passes the opposite side's handler, so the AD check always looks across the
         /// net.
         /// </summary>
-        private void hScoreNormalH_ValueChanging(string OldValue, string NewValue, GALRARIX.Handlers.ListHandler.ValueChangingReason Reason, ref bool Cancel)
+        private void hScoreNormalH_ValueChanging(string OldValue, string NewValue, MD.Handlers.ListHandler.ValueChangingReason Reason, ref bool Cancel)
         {
             ScoreNormalChanging(NewValue, ref Cancel, hScoreNormalV);
         }
@@ -19,7 +19,7 @@ namespace Tennis_Scoreboard_Pro {
         /// Mirror of the Home handler. The two must stay paired or one side could reach AD while
         /// the other holds it.
         /// </summary>
-        private void hScoreNormalV_ValueChanging(string OldValue, string NewValue, GALRARIX.Handlers.ListHandler.ValueChangingReason Reason, ref bool Cancel)
+        private void hScoreNormalV_ValueChanging(string OldValue, string NewValue, MD.Handlers.ListHandler.ValueChangingReason Reason, ref bool Cancel)
         {
             ScoreNormalChanging(NewValue, ref Cancel, hScoreNormalH);
         }
@@ -31,7 +31,7 @@ namespace Tennis_Scoreboard_Pro {
         /// LIST_NORMAL, where the entry before AD is 40. Example: Home on AD and Visitor wins the
         /// point, so Visitor stays on 40 and Home drops to 40 (deuce).
         /// </summary>
-        private void ScoreNormalChanging(string NewValue, ref bool Cancel, GALRARIX.Handlers.ListHandler OtherNormalScoreHandler)
+        private void ScoreNormalChanging(string NewValue, ref bool Cancel, MD.Handlers.ListHandler OtherNormalScoreHandler)
         {
             // CompareString with TextCompare false is an ordinal, case-sensitive match, so the
             // value must equal LIST_NORMAL_AD exactly.
@@ -68,7 +68,7 @@ namespace Tennis_Scoreboard_Pro {
                 withBlock.Title = "Serving Player";
                 // BuildServeBoxContent returns object, so the cast is needed. It holds because the
                 // builder always returns a RemoteContentList, which converts to IRemoteContent.
-                withBlock.Content = (GALRARIX.HttpRemote.IRemoteContent)BuildServeBoxContent();
+                withBlock.Content = (MD.HttpRemote.IRemoteContent)BuildServeBoxContent();
             }
             {
                 var withBlock = m_oRemoteBoxMatchTimeChange;
@@ -78,22 +78,22 @@ namespace Tennis_Scoreboard_Pro {
             {
                 var withBlock = m_oRemoteBoxTimeOutChange;
                 withBlock.Title = "Timeout";
-                withBlock.Content = (GALRARIX.HttpRemote.IRemoteContent)BuildTimeOutChangeBoxContent();
+                withBlock.Content = (MD.HttpRemote.IRemoteContent)BuildTimeOutChangeBoxContent();
             }
             {
                 var withBlock = m_oRemoteBoxBuzzer;
                 withBlock.Title = "Buzzer";
-                withBlock.Content = (GALRARIX.HttpRemote.IRemoteContent)BuildSingleButtonBoxContent(m_oBuzzerToggleRemote, "On/Off");
+                withBlock.Content = (MD.HttpRemote.IRemoteContent)BuildSingleButtonBoxContent(m_oBuzzerToggleRemote, "On/Off");
             }
             {
                 var withBlock = m_oRemoteBoxHorn;
                 withBlock.Title = "Horn";
-                withBlock.Content = (GALRARIX.HttpRemote.IRemoteContent)BuildSingleButtonBoxContent(m_oHornToggleRemote, "On/Off");
+                withBlock.Content = (MD.HttpRemote.IRemoteContent)BuildSingleButtonBoxContent(m_oHornToggleRemote, "On/Off");
             }
             {
                 var withBlock = m_oRemoteBoxActionsGame;
                 withBlock.Title = "Actions";
-                withBlock.Content = (GALRARIX.HttpRemote.IRemoteContent)BuildGameActionsBoxContent();
+                withBlock.Content = (MD.HttpRemote.IRemoteContent)BuildGameActionsBoxContent();
             }
             {
                 var withBlock = m_oRemoteBoxMatchTimeSet;
@@ -106,7 +106,7 @@ namespace Tennis_Scoreboard_Pro {
                 // The confirmation text is given only when ConfirmNewMatch() returns true. The New
                 // Game button in BuildGameActionsBoxContent follows the same rule with
                 // ConfirmNewGame().
-                withBlock.Content = (GALRARIX.HttpRemote.IRemoteContent)BuildSingleButtonBoxContent(m_oNewMatchRemote, "New Match", modScoreboard.ConfirmNewMatch() ? "Are you sure you want to clear all values and start a new match?" : "");
+                withBlock.Content = (MD.HttpRemote.IRemoteContent)BuildSingleButtonBoxContent(m_oNewMatchRemote, "New Match", modScoreboard.ConfirmNewMatch() ? "Are you sure you want to clear all values and start a new match?" : "");
             }
         }
 
@@ -117,14 +117,14 @@ namespace Tennis_Scoreboard_Pro {
             string PageContent = Tennis_Scoreboard_Pro.My.Resources.Resources.index;
             string PageExtension = ".html";
             // Binds only the root path to the index resource, served as HTML.
-            m_oRemoteServer.set_PageBinding("/", new GALRARIX.HttpRemote.PageBindingContent(ref PageContent, ref PageExtension));
+            m_oRemoteServer.set_PageBinding("/", new MD.HttpRemote.PageBindingContent(ref PageContent, ref PageExtension));
         }
 
         /// <summary>
         /// Registers every remote setting with its default: auto port on, preferred and fixed port
         /// 80, server not running.
         /// </summary>
-        private void RemoteConfigureOptionStore(ref GALRARIX.Options.OptionStore RemoteOptions)
+        private void RemoteConfigureOptionStore(ref MD.Options.OptionStore RemoteOptions)
         {
             RemoteOptions.TextAdd("RemoteUsername", "", "");
             RemoteOptions.TextAdd("RemotePassword", "", "");
@@ -139,7 +139,7 @@ namespace Tennis_Scoreboard_Pro {
         /// ToBoolean throw InvalidCastException when the stored text is not a number or a boolean,
         /// for example a hand-edited registry value.
         /// </summary>
-        internal void RemoteConfigureServerFromOptions(ref GALRARIX.HttpRemote.HttpRemoteServer RemoteServer, ref GALRARIX.Options.OptionStore RemoteOptions)
+        internal void RemoteConfigureServerFromOptions(ref MD.HttpRemote.HttpRemoteServer RemoteServer, ref MD.Options.OptionStore RemoteOptions)
         {
             RemoteServer.BasicAuthUsername = RemoteOptions.get_Text("RemoteUsername");
             RemoteServer.BasicAuthPassword = RemoteOptions.get_Text("RemotePassword");
@@ -152,7 +152,7 @@ namespace Tennis_Scoreboard_Pro {
         /// Stores RemoteServer.Running as read back after the assignment rather than the requested
         /// value, so the saved state matches what the server reports.
         /// </summary>
-        internal void RemoteSetServerRunning(bool Running, ref GALRARIX.HttpRemote.HttpRemoteServer RemoteServer, ref GALRARIX.Options.OptionStore RemoteOptions, ref string ProgramName)
+        internal void RemoteSetServerRunning(bool Running, ref MD.HttpRemote.HttpRemoteServer RemoteServer, ref MD.Options.OptionStore RemoteOptions, ref string ProgramName)
         {
             RemoteServer.Running = Running;
             RemoteOptions.set_Text("RemoteRunning", Conversions.ToString(RemoteServer.Running));
@@ -187,36 +187,36 @@ namespace Tennis_Scoreboard_Pro {
                 // AddCommandReceiverRemoteField takes its argument by ref as the base type, so
                 // each field goes through a RemoteFieldBase local. It is then cast back, which
                 // only holds while the callee leaves a RemoteNumber in it.
-                GALRARIX.HttpRemote.RemoteFieldBase RemoteFieldBase = m_oSetsHome1Remote;
+                MD.HttpRemote.RemoteFieldBase RemoteFieldBase = m_oSetsHome1Remote;
                 withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase);
-                m_oSetsHome1Remote = (GALRARIX.HttpRemote.RemoteNumber)RemoteFieldBase;
-                GALRARIX.HttpRemote.RemoteFieldBase RemoteFieldBase1 = m_oSetsHome2Remote;
+                m_oSetsHome1Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase;
+                MD.HttpRemote.RemoteFieldBase RemoteFieldBase1 = m_oSetsHome2Remote;
                 withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase1);
-                m_oSetsHome2Remote = (GALRARIX.HttpRemote.RemoteNumber)RemoteFieldBase1;
-                GALRARIX.HttpRemote.RemoteFieldBase RemoteFieldBase2 = m_oSetsHome3Remote;
+                m_oSetsHome2Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase1;
+                MD.HttpRemote.RemoteFieldBase RemoteFieldBase2 = m_oSetsHome3Remote;
                 withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase2);
-                m_oSetsHome3Remote = (GALRARIX.HttpRemote.RemoteNumber)RemoteFieldBase2;
-                GALRARIX.HttpRemote.RemoteFieldBase RemoteFieldBase3 = m_oSetsHome4Remote;
+                m_oSetsHome3Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase2;
+                MD.HttpRemote.RemoteFieldBase RemoteFieldBase3 = m_oSetsHome4Remote;
                 withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase3);
-                m_oSetsHome4Remote = (GALRARIX.HttpRemote.RemoteNumber)RemoteFieldBase3;
-                GALRARIX.HttpRemote.RemoteFieldBase RemoteFieldBase4 = m_oSetsHome5Remote;
+                m_oSetsHome4Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase3;
+                MD.HttpRemote.RemoteFieldBase RemoteFieldBase4 = m_oSetsHome5Remote;
                 withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase4);
-                m_oSetsHome5Remote = (GALRARIX.HttpRemote.RemoteNumber)RemoteFieldBase4;
-                GALRARIX.HttpRemote.RemoteFieldBase RemoteFieldBase5 = m_oSetsVisitor1Remote;
+                m_oSetsHome5Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase4;
+                MD.HttpRemote.RemoteFieldBase RemoteFieldBase5 = m_oSetsVisitor1Remote;
                 withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase5);
-                m_oSetsVisitor1Remote = (GALRARIX.HttpRemote.RemoteNumber)RemoteFieldBase5;
-                GALRARIX.HttpRemote.RemoteFieldBase RemoteFieldBase6 = m_oSetsVisitor2Remote;
+                m_oSetsVisitor1Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase5;
+                MD.HttpRemote.RemoteFieldBase RemoteFieldBase6 = m_oSetsVisitor2Remote;
                 withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase6);
-                m_oSetsVisitor2Remote = (GALRARIX.HttpRemote.RemoteNumber)RemoteFieldBase6;
-                GALRARIX.HttpRemote.RemoteFieldBase RemoteFieldBase7 = m_oSetsVisitor3Remote;
+                m_oSetsVisitor2Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase6;
+                MD.HttpRemote.RemoteFieldBase RemoteFieldBase7 = m_oSetsVisitor3Remote;
                 withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase7);
-                m_oSetsVisitor3Remote = (GALRARIX.HttpRemote.RemoteNumber)RemoteFieldBase7;
-                GALRARIX.HttpRemote.RemoteFieldBase RemoteFieldBase8 = m_oSetsVisitor4Remote;
+                m_oSetsVisitor3Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase7;
+                MD.HttpRemote.RemoteFieldBase RemoteFieldBase8 = m_oSetsVisitor4Remote;
                 withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase8);
-                m_oSetsVisitor4Remote = (GALRARIX.HttpRemote.RemoteNumber)RemoteFieldBase8;
-                GALRARIX.HttpRemote.RemoteFieldBase RemoteFieldBase9 = m_oSetsVisitor5Remote;
+                m_oSetsVisitor4Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase8;
+                MD.HttpRemote.RemoteFieldBase RemoteFieldBase9 = m_oSetsVisitor5Remote;
                 withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase9);
-                m_oSetsVisitor5Remote = (GALRARIX.HttpRemote.RemoteNumber)RemoteFieldBase9;
+                m_oSetsVisitor5Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase9;
             }
         }
         #endregion
@@ -236,49 +236,49 @@ namespace Tennis_Scoreboard_Pro {
 
 
             // The help file is looked up next to the executable, not in the working directory.
-            Help = new GALRARIX.Common.HelpFile(Tennis_Scoreboard_Pro.My.MyProject.Forms.frmSplash.Icon, "Tennis Scoreboard Pro",Application.StartupPath + "\\Tennis Scoreboard Pro.rtf");
+            Help = new MD.Common.HelpFile(Tennis_Scoreboard_Pro.My.MyProject.Forms.frmSplash.Icon, "Tennis Scoreboard Pro",Application.StartupPath + "\\Tennis Scoreboard Pro.rtf");
             Control CoverControl = this;
             // The cover is made for the form before InitializeComponent, so it wraps the form
             // itself rather than any child control.
-            m_oCover = new GALRARIX.Common.RedrawCover(ref CoverControl);
-            m_oRemoteServer = new GALRARIX.HttpRemote.HttpRemoteServer();
-            m_oContentTokenHandler = new GALRARIX.HttpRemote.ContentTokenHandler();
+            m_oCover = new MD.Common.RedrawCover(ref CoverControl);
+            m_oRemoteServer = new MD.HttpRemote.HttpRemoteServer();
+            m_oContentTokenHandler = new MD.HttpRemote.ContentTokenHandler();
 
             // Must be filled before the two list handlers below are built from it. The order 0,
             // 15, 30, 40, AD is what makes PreviousValue on AD land on 40.
             LIST_NORMAL = new string[] { "0", "15", "30", "40", LIST_NORMAL_AD };
 
-            hScoreNormalH = new GALRARIX.Handlers.ListHandler(LIST_NORMAL, false, true);
-            hScoreNormalV = new GALRARIX.Handlers.ListHandler(LIST_NORMAL, false, true);
+            hScoreNormalH = new MD.Handlers.ListHandler(LIST_NORMAL, false, true);
+            hScoreNormalV = new MD.Handlers.ListHandler(LIST_NORMAL, false, true);
             // Tie-break points are held as a number from 0 to 99, apart from the 15/30/40 list.
-            hScoreTieBreakH = new GALRARIX.Handlers.NumberHandler(0L, 99L, false, true, false);
-            hScoreTieBreakV = new GALRARIX.Handlers.NumberHandler(0L, 99L, false, true, false);
+            hScoreTieBreakH = new MD.Handlers.NumberHandler(0L, 99L, false, true, false);
+            hScoreTieBreakV = new MD.Handlers.NumberHandler(0L, 99L, false, true, false);
 
             // Games per set run from 0 to 9 for each of the five sets, for both Home and Visitor.
-            hSetsHome1 = new GALRARIX.Handlers.NumberHandler(0L, 9L, true, true, false);
-            hSetsHome2 = new GALRARIX.Handlers.NumberHandler(0L, 9L, true, true, false);
-            hSetsHome3 = new GALRARIX.Handlers.NumberHandler(0L, 9L, true, true, false);
-            hSetsHome4 = new GALRARIX.Handlers.NumberHandler(0L, 9L, true, true, false);
-            hSetsHome5 = new GALRARIX.Handlers.NumberHandler(0L, 9L, true, true, false);
+            hSetsHome1 = new MD.Handlers.NumberHandler(0L, 9L, true, true, false);
+            hSetsHome2 = new MD.Handlers.NumberHandler(0L, 9L, true, true, false);
+            hSetsHome3 = new MD.Handlers.NumberHandler(0L, 9L, true, true, false);
+            hSetsHome4 = new MD.Handlers.NumberHandler(0L, 9L, true, true, false);
+            hSetsHome5 = new MD.Handlers.NumberHandler(0L, 9L, true, true, false);
 
-            hSetsVisitor1 = new GALRARIX.Handlers.NumberHandler(0L, 9L, true, true, false);
-            hSetsVisitor2 = new GALRARIX.Handlers.NumberHandler(0L, 9L, true, true, false);
-            hSetsVisitor3 = new GALRARIX.Handlers.NumberHandler(0L, 9L, true, true, false);
-            hSetsVisitor4 = new GALRARIX.Handlers.NumberHandler(0L, 9L, true, true, false);
-            hSetsVisitor5 = new GALRARIX.Handlers.NumberHandler(0L, 9L, true, true, false);
+            hSetsVisitor1 = new MD.Handlers.NumberHandler(0L, 9L, true, true, false);
+            hSetsVisitor2 = new MD.Handlers.NumberHandler(0L, 9L, true, true, false);
+            hSetsVisitor3 = new MD.Handlers.NumberHandler(0L, 9L, true, true, false);
+            hSetsVisitor4 = new MD.Handlers.NumberHandler(0L, 9L, true, true, false);
+            hSetsVisitor5 = new MD.Handlers.NumberHandler(0L, 9L, true, true, false);
 
             // The highest match time the clock accepts is 9:59:59.
-            hMatchTime = new GALRARIX.Handlers.TimeHandler(new TimeSpan(9, 59, 59), false, 2);
+            hMatchTime = new MD.Handlers.TimeHandler(new TimeSpan(9, 59, 59), false, 2);
             // TimeSpan carries the extra minutes over into hours, so the cap is 99 min 59 s = 5999
             // s = 1:39:59.
-            hTimeOutTime = new GALRARIX.Handlers.TimeHandler(new TimeSpan(0, 99, 59), false, 2);
+            hTimeOutTime = new MD.Handlers.TimeHandler(new TimeSpan(0, 99, 59), false, 2);
 
             // The remote names are the identifiers the web remote uses for each field or button,
             // so each one must stay unique.
             string RemoteName = "PointsHome";
-            m_oPointsHRemote = new GALRARIX.HttpRemote.RemoteNumber(ref RemoteName);
+            m_oPointsHRemote = new MD.HttpRemote.RemoteNumber(ref RemoteName);
             RemoteName = "PointsVisitor";
-            m_oPointsVRemote = new GALRARIX.HttpRemote.RemoteNumber(ref RemoteName);
+            m_oPointsVRemote = new MD.HttpRemote.RemoteNumber(ref RemoteName);
 
             // Each set handler is copied into a local, passed by ref and written back. The ref
             // parameter needs a variable of its own, and the write-back keeps the field pointing
@@ -287,94 +287,94 @@ namespace Tennis_Scoreboard_Pro {
             // The set handlers must exist before this point, since each remote set field is built
             // around its handler.
             var SetsHandler = hSetsHome1;
-            m_oSetsHome1Remote = new GALRARIX.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
+            m_oSetsHome1Remote = new MD.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
             hSetsHome1 = SetsHandler;
             RemoteName = "SetsHome2";
             SetsHandler = hSetsHome2;
-            m_oSetsHome2Remote = new GALRARIX.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
+            m_oSetsHome2Remote = new MD.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
             hSetsHome2 = SetsHandler;
             RemoteName = "SetsHome3";
             SetsHandler = hSetsHome3;
-            m_oSetsHome3Remote = new GALRARIX.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
+            m_oSetsHome3Remote = new MD.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
             hSetsHome3 = SetsHandler;
             RemoteName = "SetsHome4";
             SetsHandler = hSetsHome4;
-            m_oSetsHome4Remote = new GALRARIX.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
+            m_oSetsHome4Remote = new MD.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
             hSetsHome4 = SetsHandler;
             RemoteName = "SetsHome5";
             SetsHandler = hSetsHome5;
-            m_oSetsHome5Remote = new GALRARIX.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
+            m_oSetsHome5Remote = new MD.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
             hSetsHome5 = SetsHandler;
 
             RemoteName = "SetsVisitor1";
             SetsHandler = hSetsVisitor1;
-            m_oSetsVisitor1Remote = new GALRARIX.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
+            m_oSetsVisitor1Remote = new MD.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
             hSetsVisitor1 = SetsHandler;
             RemoteName = "SetsVisitor2";
             SetsHandler = hSetsVisitor2;
-            m_oSetsVisitor2Remote = new GALRARIX.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
+            m_oSetsVisitor2Remote = new MD.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
             hSetsVisitor2 = SetsHandler;
             RemoteName = "SetsVisitor3";
             SetsHandler = hSetsVisitor3;
-            m_oSetsVisitor3Remote = new GALRARIX.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
+            m_oSetsVisitor3Remote = new MD.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
             hSetsVisitor3 = SetsHandler;
             RemoteName = "SetsVisitor4";
             SetsHandler = hSetsVisitor4;
-            m_oSetsVisitor4Remote = new GALRARIX.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
+            m_oSetsVisitor4Remote = new MD.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
             hSetsVisitor4 = SetsHandler;
             RemoteName = "SetsVisitor5";
             SetsHandler = hSetsVisitor5;
-            m_oSetsVisitor5Remote = new GALRARIX.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
+            m_oSetsVisitor5Remote = new MD.HttpRemote.RemoteNumber(ref RemoteName, ref SetsHandler);
             hSetsVisitor5 = SetsHandler;
 
             // Same copy, pass by ref and write back pattern as the set fields, binding the remote
             // clock field to hMatchTime.
             RemoteName = "MatchTime";
             var MatchTimeHandler = hMatchTime;
-            m_oMatchTimeRemote = new GALRARIX.HttpRemote.RemoteTime(ref RemoteName, ref MatchTimeHandler);
+            m_oMatchTimeRemote = new MD.HttpRemote.RemoteTime(ref RemoteName, ref MatchTimeHandler);
             hMatchTime = MatchTimeHandler;
             RemoteName = "TieBreakToggle";
-            m_oTieBreakToggleRemote = new GALRARIX.HttpRemote.RemoteButton(ref RemoteName);
+            m_oTieBreakToggleRemote = new MD.HttpRemote.RemoteButton(ref RemoteName);
             RemoteName = "BuzzerToggle";
-            m_oBuzzerToggleRemote = new GALRARIX.HttpRemote.RemoteButton(ref RemoteName);
+            m_oBuzzerToggleRemote = new MD.HttpRemote.RemoteButton(ref RemoteName);
             RemoteName = "HornToggle";
-            m_oHornToggleRemote = new GALRARIX.HttpRemote.RemoteButton(ref RemoteName);
+            m_oHornToggleRemote = new MD.HttpRemote.RemoteButton(ref RemoteName);
             RemoteName = "NewGame";
-            m_oNewGameRemote = new GALRARIX.HttpRemote.RemoteButton(ref RemoteName);
+            m_oNewGameRemote = new MD.HttpRemote.RemoteButton(ref RemoteName);
             RemoteName = "NewMatch";
-            m_oNewMatchRemote = new GALRARIX.HttpRemote.RemoteButton(ref RemoteName);
+            m_oNewMatchRemote = new MD.HttpRemote.RemoteButton(ref RemoteName);
             RemoteName = "MatchTimeStartStop";
-            m_oMatchTimeStartStopRemote = new GALRARIX.HttpRemote.RemoteButton(ref RemoteName);
+            m_oMatchTimeStartStopRemote = new MD.HttpRemote.RemoteButton(ref RemoteName);
             RemoteName = "MatchTimeReset";
-            m_oMatchTimeResetRemote = new GALRARIX.HttpRemote.RemoteButton(ref RemoteName);
+            m_oMatchTimeResetRemote = new MD.HttpRemote.RemoteButton(ref RemoteName);
             RemoteName = "TimeoutToggle";
-            m_oTimeoutToggleRemote = new GALRARIX.HttpRemote.RemoteButton(ref RemoteName);
+            m_oTimeoutToggleRemote = new MD.HttpRemote.RemoteButton(ref RemoteName);
 
             RemoteName = "ServeHome1";
-            m_oServeHome1Remote = new GALRARIX.HttpRemote.RemoteButton(ref RemoteName);
+            m_oServeHome1Remote = new MD.HttpRemote.RemoteButton(ref RemoteName);
             RemoteName = "ServeHome2";
-            m_oServeHome2Remote = new GALRARIX.HttpRemote.RemoteButton(ref RemoteName);
+            m_oServeHome2Remote = new MD.HttpRemote.RemoteButton(ref RemoteName);
             RemoteName = "ServeVisitor1";
-            m_oServeVisitor1Remote = new GALRARIX.HttpRemote.RemoteButton(ref RemoteName);
+            m_oServeVisitor1Remote = new MD.HttpRemote.RemoteButton(ref RemoteName);
             RemoteName = "ServeVisitor2";
-            m_oServeVisitor2Remote = new GALRARIX.HttpRemote.RemoteButton(ref RemoteName);
+            m_oServeVisitor2Remote = new MD.HttpRemote.RemoteButton(ref RemoteName);
             RemoteName = "ServeNone2";
-            m_oServeNoneRemote = new GALRARIX.HttpRemote.RemoteButton(ref RemoteName);
+            m_oServeNoneRemote = new MD.HttpRemote.RemoteButton(ref RemoteName);
 
-            m_oRemoteBoxPointsHChange = new GALRARIX.HttpRemote.RemoteGroupBox();
-            m_oRemoteBoxPointsVChange = new GALRARIX.HttpRemote.RemoteGroupBox();
-            m_oRemoteBoxServe = new GALRARIX.HttpRemote.RemoteGroupBox();
-            m_oRemoteBoxMatchTimeChange = new GALRARIX.HttpRemote.RemoteGroupBox();
-            m_oRemoteBoxTimeOutChange = new GALRARIX.HttpRemote.RemoteGroupBox();
-            m_oRemoteBoxBuzzer = new GALRARIX.HttpRemote.RemoteGroupBox();
-            m_oRemoteBoxHorn = new GALRARIX.HttpRemote.RemoteGroupBox();
-            m_oRemoteBoxActionsGame = new GALRARIX.HttpRemote.RemoteGroupBox();
-            m_oRemoteBoxMatchTimeSet = new GALRARIX.HttpRemote.RemoteGroupBox();
-            m_oRemoteBoxActionsAdvanced = new GALRARIX.HttpRemote.RemoteGroupBox();
-            psEndOfMatchBuzzer = new GALRARIX.Common.PlaySound();
-            psEndOfTimeOutHorn = new GALRARIX.Common.PlaySound();
-            psBuzzer = new GALRARIX.Common.PlaySound();
-            psHorn = new GALRARIX.Common.PlaySound();
+            m_oRemoteBoxPointsHChange = new MD.HttpRemote.RemoteGroupBox();
+            m_oRemoteBoxPointsVChange = new MD.HttpRemote.RemoteGroupBox();
+            m_oRemoteBoxServe = new MD.HttpRemote.RemoteGroupBox();
+            m_oRemoteBoxMatchTimeChange = new MD.HttpRemote.RemoteGroupBox();
+            m_oRemoteBoxTimeOutChange = new MD.HttpRemote.RemoteGroupBox();
+            m_oRemoteBoxBuzzer = new MD.HttpRemote.RemoteGroupBox();
+            m_oRemoteBoxHorn = new MD.HttpRemote.RemoteGroupBox();
+            m_oRemoteBoxActionsGame = new MD.HttpRemote.RemoteGroupBox();
+            m_oRemoteBoxMatchTimeSet = new MD.HttpRemote.RemoteGroupBox();
+            m_oRemoteBoxActionsAdvanced = new MD.HttpRemote.RemoteGroupBox();
+            psEndOfMatchBuzzer = new MD.Common.PlaySound();
+            psEndOfTimeOutHorn = new MD.Common.PlaySound();
+            psBuzzer = new MD.Common.PlaySound();
+            psHorn = new MD.Common.PlaySound();
 
 
 
@@ -428,13 +428,13 @@ namespace Tennis_Scoreboard_Pro {
         /// Wraps the two point buttons in the list, table, row and cell nesting every remote box
         /// uses.
         /// </summary>
-        private GALRARIX.HttpRemote.IRemoteContent BuildPointsChangeBoxContent(GALRARIX.HttpRemote.RemoteNumber TheRemoteNumber)
+        private MD.HttpRemote.IRemoteContent BuildPointsChangeBoxContent(MD.HttpRemote.RemoteNumber TheRemoteNumber)
         {
-            GALRARIX.HttpRemote.RemoteContentList RemoteContentList = new GALRARIX.HttpRemote.RemoteContentList();
-            GALRARIX.HttpRemote.RemoteContentTable RemoteContentTable = new GALRARIX.HttpRemote.RemoteContentTable();
-            GALRARIX.HttpRemote.RemoteContentTableRow RemoteContentTableRow = new GALRARIX.HttpRemote.RemoteContentTableRow();
-            GALRARIX.HttpRemote.IRemoteContent CellContent = RemoteNumberButtonsPlus1Minus1(ref TheRemoteNumber);
-            var RemoteContentTableCell = new GALRARIX.HttpRemote.RemoteContentTableCell(ref CellContent);
+            MD.HttpRemote.RemoteContentList RemoteContentList = new MD.HttpRemote.RemoteContentList();
+            MD.HttpRemote.RemoteContentTable RemoteContentTable = new MD.HttpRemote.RemoteContentTable();
+            MD.HttpRemote.RemoteContentTableRow RemoteContentTableRow = new MD.HttpRemote.RemoteContentTableRow();
+            MD.HttpRemote.IRemoteContent CellContent = RemoteNumberButtonsPlus1Minus1(ref TheRemoteNumber);
+            var RemoteContentTableCell = new MD.HttpRemote.RemoteContentTableCell(ref CellContent);
             RemoteContentTableRow.Add(RemoteContentTableCell);
             RemoteContentTable.Add(RemoteContentTableRow);
             RemoteContentList.Add(RemoteContentTable);
@@ -444,9 +444,9 @@ namespace Tennis_Scoreboard_Pro {
         /// <summary>
         /// Plus comes before minus, so the +1 button is shown first in the group.
         /// </summary>
-        private GALRARIX.HttpRemote.RemoteButtonGroup RemoteNumberButtonsPlus1Minus1(ref GALRARIX.HttpRemote.RemoteNumber TheRemoteNumber)
+        private MD.HttpRemote.RemoteButtonGroup RemoteNumberButtonsPlus1Minus1(ref MD.HttpRemote.RemoteNumber TheRemoteNumber)
         {
-            GALRARIX.HttpRemote.RemoteButtonGroup RemoteButtonGroup = new GALRARIX.HttpRemote.RemoteButtonGroup();
+            MD.HttpRemote.RemoteButtonGroup RemoteButtonGroup = new MD.HttpRemote.RemoteButtonGroup();
             var _withBlock = RemoteButtonGroup;
             _withBlock.Add(TheRemoteNumber.GetRemoteContentButtonChange(1));
             _withBlock.Add(TheRemoteNumber.GetRemoteContentButtonChange(-1));
@@ -459,48 +459,48 @@ namespace Tennis_Scoreboard_Pro {
         /// </summary>
         private object BuildServeBoxContent()
         {
-            GALRARIX.HttpRemote.RemoteContentList RemoteContentList = new GALRARIX.HttpRemote.RemoteContentList();
-            GALRARIX.HttpRemote.RemoteContentTable RemoteContentTable = new GALRARIX.HttpRemote.RemoteContentTable();
-            GALRARIX.HttpRemote.RemoteContentTableRow RemoteContentTableRow = new GALRARIX.HttpRemote.RemoteContentTableRow();
+            MD.HttpRemote.RemoteContentList RemoteContentList = new MD.HttpRemote.RemoteContentList();
+            MD.HttpRemote.RemoteContentTable RemoteContentTable = new MD.HttpRemote.RemoteContentTable();
+            MD.HttpRemote.RemoteContentTableRow RemoteContentTableRow = new MD.HttpRemote.RemoteContentTableRow();
             // Three rows: Home 1/Home 2, then Visitor 1/Visitor 2, then None alone. Each row gets
             // a fresh row and button group, so buttons never land in an earlier row.
-            var RemoteButtonGroup = new GALRARIX.HttpRemote.RemoteButtonGroup();
+            var RemoteButtonGroup = new MD.HttpRemote.RemoteButtonGroup();
             RemoteButtonGroup.Add(m_oServeHome1Remote.GetRemoteContentButton("Home 1"));
             RemoteButtonGroup.Add(m_oServeHome2Remote.GetRemoteContentButton("Home 2"));
-            GALRARIX.HttpRemote.IRemoteContent CellContent = RemoteButtonGroup;
-            var RemoteContentTableCell = new GALRARIX.HttpRemote.RemoteContentTableCell(ref CellContent);
+            MD.HttpRemote.IRemoteContent CellContent = RemoteButtonGroup;
+            var RemoteContentTableCell = new MD.HttpRemote.RemoteContentTableCell(ref CellContent);
             RemoteContentTableRow.Add(RemoteContentTableCell);
             RemoteContentTable.Add(RemoteContentTableRow);
-            RemoteContentTableRow = new GALRARIX.HttpRemote.RemoteContentTableRow();
-            RemoteButtonGroup = new GALRARIX.HttpRemote.RemoteButtonGroup();
+            RemoteContentTableRow = new MD.HttpRemote.RemoteContentTableRow();
+            RemoteButtonGroup = new MD.HttpRemote.RemoteButtonGroup();
             RemoteButtonGroup.Add(m_oServeVisitor1Remote.GetRemoteContentButton("Visitor 1"));
             RemoteButtonGroup.Add(m_oServeVisitor2Remote.GetRemoteContentButton("Visitor 2"));
             CellContent = RemoteButtonGroup;
-            RemoteContentTableCell = new GALRARIX.HttpRemote.RemoteContentTableCell(ref CellContent);
+            RemoteContentTableCell = new MD.HttpRemote.RemoteContentTableCell(ref CellContent);
             RemoteContentTableRow.Add(RemoteContentTableCell);
             RemoteContentTable.Add(RemoteContentTableRow);
-            RemoteContentTableRow = new GALRARIX.HttpRemote.RemoteContentTableRow();
-            GALRARIX.HttpRemote.IRemoteButton RemoteButton = m_oServeNoneRemote.GetRemoteContentButton("None");
-            CellContent = new GALRARIX.HttpRemote.RemoteButtonGroup(ref RemoteButton);
-            RemoteContentTableCell = new GALRARIX.HttpRemote.RemoteContentTableCell(ref CellContent);
+            RemoteContentTableRow = new MD.HttpRemote.RemoteContentTableRow();
+            MD.HttpRemote.IRemoteButton RemoteButton = m_oServeNoneRemote.GetRemoteContentButton("None");
+            CellContent = new MD.HttpRemote.RemoteButtonGroup(ref RemoteButton);
+            RemoteContentTableCell = new MD.HttpRemote.RemoteContentTableCell(ref CellContent);
             RemoteContentTableRow.Add(RemoteContentTableCell);
             RemoteContentTable.Add(RemoteContentTableRow);
             RemoteContentList.Add(RemoteContentTable);
             return RemoteContentList;
         }
 
-        private GALRARIX.HttpRemote.IRemoteContent BuildMatchTimeChangeBoxContent()
+        private MD.HttpRemote.IRemoteContent BuildMatchTimeChangeBoxContent()
         {
-            GALRARIX.HttpRemote.RemoteContentList RemoteContentList = new GALRARIX.HttpRemote.RemoteContentList();
-            GALRARIX.HttpRemote.RemoteContentTable RemoteContentTable = new GALRARIX.HttpRemote.RemoteContentTable();
-            GALRARIX.HttpRemote.RemoteContentTableRow RemoteContentTableRow = new GALRARIX.HttpRemote.RemoteContentTableRow();
-            GALRARIX.HttpRemote.IRemoteButton RemoteButton = m_oMatchTimeStartStopRemote.GetRemoteContentButton("Start/Stop");
-            GALRARIX.HttpRemote.IRemoteContent CellContent = new GALRARIX.HttpRemote.RemoteButtonGroup(ref RemoteButton);
-            var RemoteContentTableCell = new GALRARIX.HttpRemote.RemoteContentTableCell(ref CellContent);
+            MD.HttpRemote.RemoteContentList RemoteContentList = new MD.HttpRemote.RemoteContentList();
+            MD.HttpRemote.RemoteContentTable RemoteContentTable = new MD.HttpRemote.RemoteContentTable();
+            MD.HttpRemote.RemoteContentTableRow RemoteContentTableRow = new MD.HttpRemote.RemoteContentTableRow();
+            MD.HttpRemote.IRemoteButton RemoteButton = m_oMatchTimeStartStopRemote.GetRemoteContentButton("Start/Stop");
+            MD.HttpRemote.IRemoteContent CellContent = new MD.HttpRemote.RemoteButtonGroup(ref RemoteButton);
+            var RemoteContentTableCell = new MD.HttpRemote.RemoteContentTableCell(ref CellContent);
             RemoteContentTableRow.Add(RemoteContentTableCell);
             RemoteButton = m_oMatchTimeResetRemote.GetRemoteContentButton("Reset");
-            CellContent = new GALRARIX.HttpRemote.RemoteButtonGroup(ref RemoteButton);
-            RemoteContentTableCell = new GALRARIX.HttpRemote.RemoteContentTableCell(ref CellContent);
+            CellContent = new MD.HttpRemote.RemoteButtonGroup(ref RemoteButton);
+            RemoteContentTableCell = new MD.HttpRemote.RemoteContentTableCell(ref CellContent);
             RemoteContentTableRow.Add(RemoteContentTableCell);
             RemoteContentTable.Add(RemoteContentTableRow);
             RemoteContentList.Add(RemoteContentTable);
@@ -509,12 +509,12 @@ namespace Tennis_Scoreboard_Pro {
 
         private object BuildTimeOutChangeBoxContent()
         {
-            GALRARIX.HttpRemote.RemoteContentList RemoteContentList = new GALRARIX.HttpRemote.RemoteContentList();
-            GALRARIX.HttpRemote.RemoteContentTable RemoteContentTable = new GALRARIX.HttpRemote.RemoteContentTable();
-            GALRARIX.HttpRemote.RemoteContentTableRow RemoteContentTableRow = new GALRARIX.HttpRemote.RemoteContentTableRow();
-            GALRARIX.HttpRemote.IRemoteButton RemoteButton = m_oTimeoutToggleRemote.GetRemoteContentButton("Timeout");
-            GALRARIX.HttpRemote.IRemoteContent CellContent = new GALRARIX.HttpRemote.RemoteButtonGroup(ref RemoteButton);
-            var RemoteContentTableCell = new GALRARIX.HttpRemote.RemoteContentTableCell(ref CellContent);
+            MD.HttpRemote.RemoteContentList RemoteContentList = new MD.HttpRemote.RemoteContentList();
+            MD.HttpRemote.RemoteContentTable RemoteContentTable = new MD.HttpRemote.RemoteContentTable();
+            MD.HttpRemote.RemoteContentTableRow RemoteContentTableRow = new MD.HttpRemote.RemoteContentTableRow();
+            MD.HttpRemote.IRemoteButton RemoteButton = m_oTimeoutToggleRemote.GetRemoteContentButton("Timeout");
+            MD.HttpRemote.IRemoteContent CellContent = new MD.HttpRemote.RemoteButtonGroup(ref RemoteButton);
+            var RemoteContentTableCell = new MD.HttpRemote.RemoteContentTableCell(ref CellContent);
             RemoteContentTableRow.Add(RemoteContentTableCell);
             RemoteContentTable.Add(RemoteContentTableRow);
             RemoteContentList.Add(RemoteContentTable);
@@ -525,16 +525,16 @@ namespace Tennis_Scoreboard_Pro {
         /// The row starts with an empty cell before the button cell. Keep it, so the layout matches
         /// BuildGameActionsBoxContent. An empty confirm text is passed through unchanged.
         /// </summary>
-        private object BuildSingleButtonBoxContent(GALRARIX.HttpRemote.RemoteButton TheButton, string TheText, string TheConfirmText = "")
+        private object BuildSingleButtonBoxContent(MD.HttpRemote.RemoteButton TheButton, string TheText, string TheConfirmText = "")
         {
-            GALRARIX.HttpRemote.RemoteContentList RemoteContentList = new GALRARIX.HttpRemote.RemoteContentList();
-            GALRARIX.HttpRemote.RemoteContentTable RemoteContentTable = new GALRARIX.HttpRemote.RemoteContentTable();
-            GALRARIX.HttpRemote.RemoteContentTableRow RemoteContentTableRow = new GALRARIX.HttpRemote.RemoteContentTableRow();
-            GALRARIX.HttpRemote.RemoteContentTableCell RemoteContentTableCell = new GALRARIX.HttpRemote.RemoteContentTableCell();
+            MD.HttpRemote.RemoteContentList RemoteContentList = new MD.HttpRemote.RemoteContentList();
+            MD.HttpRemote.RemoteContentTable RemoteContentTable = new MD.HttpRemote.RemoteContentTable();
+            MD.HttpRemote.RemoteContentTableRow RemoteContentTableRow = new MD.HttpRemote.RemoteContentTableRow();
+            MD.HttpRemote.RemoteContentTableCell RemoteContentTableCell = new MD.HttpRemote.RemoteContentTableCell();
             RemoteContentTableRow.Add(RemoteContentTableCell);
-            GALRARIX.HttpRemote.IRemoteButton RemoteButton = TheButton.GetRemoteContentButton(TheText, TheConfirmText);
-            GALRARIX.HttpRemote.IRemoteContent CellContent = new GALRARIX.HttpRemote.RemoteButtonGroup(ref RemoteButton);
-            RemoteContentTableCell = new GALRARIX.HttpRemote.RemoteContentTableCell(ref CellContent);
+            MD.HttpRemote.IRemoteButton RemoteButton = TheButton.GetRemoteContentButton(TheText, TheConfirmText);
+            MD.HttpRemote.IRemoteContent CellContent = new MD.HttpRemote.RemoteButtonGroup(ref RemoteButton);
+            RemoteContentTableCell = new MD.HttpRemote.RemoteContentTableCell(ref CellContent);
             RemoteContentTableRow.Add(RemoteContentTableCell);
             RemoteContentTable.Add(RemoteContentTableRow);
             RemoteContentList.Add(RemoteContentTable);
@@ -546,18 +546,18 @@ namespace Tennis_Scoreboard_Pro {
         /// </summary>
         private object BuildGameActionsBoxContent()
         {
-            GALRARIX.HttpRemote.RemoteContentList RemoteContentList = new GALRARIX.HttpRemote.RemoteContentList();
-            GALRARIX.HttpRemote.RemoteContentTable RemoteContentTable = new GALRARIX.HttpRemote.RemoteContentTable();
-            GALRARIX.HttpRemote.RemoteContentTableRow RemoteContentTableRow = new GALRARIX.HttpRemote.RemoteContentTableRow();
-            GALRARIX.HttpRemote.RemoteContentTableCell RemoteContentTableCell = new GALRARIX.HttpRemote.RemoteContentTableCell();
+            MD.HttpRemote.RemoteContentList RemoteContentList = new MD.HttpRemote.RemoteContentList();
+            MD.HttpRemote.RemoteContentTable RemoteContentTable = new MD.HttpRemote.RemoteContentTable();
+            MD.HttpRemote.RemoteContentTableRow RemoteContentTableRow = new MD.HttpRemote.RemoteContentTableRow();
+            MD.HttpRemote.RemoteContentTableCell RemoteContentTableCell = new MD.HttpRemote.RemoteContentTableCell();
             RemoteContentTableRow.Add(RemoteContentTableCell);
-            GALRARIX.HttpRemote.IRemoteButton RemoteButton = m_oTieBreakToggleRemote.GetRemoteContentButton("Tie Break");
-            GALRARIX.HttpRemote.IRemoteContent CellContent = new GALRARIX.HttpRemote.RemoteButtonGroup(ref RemoteButton);
-            RemoteContentTableCell = new GALRARIX.HttpRemote.RemoteContentTableCell(ref CellContent);
+            MD.HttpRemote.IRemoteButton RemoteButton = m_oTieBreakToggleRemote.GetRemoteContentButton("Tie Break");
+            MD.HttpRemote.IRemoteContent CellContent = new MD.HttpRemote.RemoteButtonGroup(ref RemoteButton);
+            RemoteContentTableCell = new MD.HttpRemote.RemoteContentTableCell(ref CellContent);
             RemoteContentTableRow.Add(RemoteContentTableCell);
             RemoteButton = m_oNewGameRemote.GetRemoteContentButton("New Game", modScoreboard.ConfirmNewGame() ? "Are you sure you want to clear game values and start a new game?" : "");
-            CellContent = new GALRARIX.HttpRemote.RemoteButtonGroup(ref RemoteButton);
-            RemoteContentTableCell = new GALRARIX.HttpRemote.RemoteContentTableCell(ref CellContent);
+            CellContent = new MD.HttpRemote.RemoteButtonGroup(ref RemoteButton);
+            RemoteContentTableCell = new MD.HttpRemote.RemoteContentTableCell(ref CellContent);
             RemoteContentTableRow.Add(RemoteContentTableCell);
             RemoteContentTable.Add(RemoteContentTableRow);
             RemoteContentList.Add(RemoteContentTable);
@@ -567,28 +567,28 @@ namespace Tennis_Scoreboard_Pro {
         /// <summary>
         /// Builds an entry field for a points remote number.
         /// </summary>
-        private GALRARIX.HttpRemote.IRemoteContent BuildPointsSetBoxContent(GALRARIX.HttpRemote.RemoteNumber TheRemoteNumber)
+        private MD.HttpRemote.IRemoteContent BuildPointsSetBoxContent(MD.HttpRemote.RemoteNumber TheRemoteNumber)
         {
-            GALRARIX.HttpRemote.RemoteContentList RemoteContentList = new GALRARIX.HttpRemote.RemoteContentList();
-            GALRARIX.HttpRemote.RemoteContentTable RemoteContentTable = new GALRARIX.HttpRemote.RemoteContentTable();
-            GALRARIX.HttpRemote.RemoteContentTableRow RemoteContentTableRow = new GALRARIX.HttpRemote.RemoteContentTableRow();
-            GALRARIX.HttpRemote.IRemoteContent CellContent = TheRemoteNumber.GetRemoteContentEntryField(40);
-            var RemoteContentTableCell = new GALRARIX.HttpRemote.RemoteContentTableCell(ref CellContent);
+            MD.HttpRemote.RemoteContentList RemoteContentList = new MD.HttpRemote.RemoteContentList();
+            MD.HttpRemote.RemoteContentTable RemoteContentTable = new MD.HttpRemote.RemoteContentTable();
+            MD.HttpRemote.RemoteContentTableRow RemoteContentTableRow = new MD.HttpRemote.RemoteContentTableRow();
+            MD.HttpRemote.IRemoteContent CellContent = TheRemoteNumber.GetRemoteContentEntryField(40);
+            var RemoteContentTableCell = new MD.HttpRemote.RemoteContentTableCell(ref CellContent);
             RemoteContentTableRow.Add(RemoteContentTableCell);
             RemoteContentTable.Add(RemoteContentTableRow);
             RemoteContentList.Add(RemoteContentTable);
             return RemoteContentList;
         }
 
-        private GALRARIX.HttpRemote.IRemoteContent BuildMatchTimeSetBoxContent()
+        private MD.HttpRemote.IRemoteContent BuildMatchTimeSetBoxContent()
         {
-            GALRARIX.HttpRemote.RemoteContentList RemoteContentList = new GALRARIX.HttpRemote.RemoteContentList();
-            GALRARIX.HttpRemote.RemoteContentTable RemoteContentTable = new GALRARIX.HttpRemote.RemoteContentTable();
-            GALRARIX.HttpRemote.RemoteContentTableRow RemoteContentTableRow = new GALRARIX.HttpRemote.RemoteContentTableRow();
+            MD.HttpRemote.RemoteContentList RemoteContentList = new MD.HttpRemote.RemoteContentList();
+            MD.HttpRemote.RemoteContentTable RemoteContentTable = new MD.HttpRemote.RemoteContentTable();
+            MD.HttpRemote.RemoteContentTableRow RemoteContentTableRow = new MD.HttpRemote.RemoteContentTableRow();
             // Entry field for setting the match clock remotely. It is bound through
             // m_oMatchTimeRemote to hMatchTime and its 9:59:59 limit.
-            GALRARIX.HttpRemote.IRemoteContent CellContent = m_oMatchTimeRemote.GetRemoteContentEntryField(30, 40, 0, 0, "", 1);
-            var RemoteContentTableCell = new GALRARIX.HttpRemote.RemoteContentTableCell(ref CellContent);
+            MD.HttpRemote.IRemoteContent CellContent = m_oMatchTimeRemote.GetRemoteContentEntryField(30, 40, 0, 0, "", 1);
+            var RemoteContentTableCell = new MD.HttpRemote.RemoteContentTableCell(ref CellContent);
             RemoteContentTableRow.Add(RemoteContentTableCell);
             RemoteContentTable.Add(RemoteContentTableRow);
             RemoteContentList.Add(RemoteContentTable);

@@ -539,7 +539,7 @@ namespace Tennis_Scoreboard_Pro
 				// The buzzer fires only on the tick that crosses into zero, so a clock already
 				// sitting at zero does not sound again. The previous value must be updated after
 				// this check, never before.
-				if (m_tsLastMatchTime > TimeSpan.Zero && NewTime == TimeSpan.Zero)
+				if (m_PreviousMatchTime > TimeSpan.Zero && NewTime == TimeSpan.Zero)
 				{
 					this.MatchTimeSetRunning(false);
 					psEndOfMatchBuzzer.PlayOnce();
@@ -550,7 +550,7 @@ namespace Tennis_Scoreboard_Pro
 				// When counting up, the end is reached on the tick that first equals
 				// CountUpToTime. Comparing against the last value stops a clock that is reset or
 				// stored at the limit from buzzing repeatedly.
-				if (m_tsLastMatchTime < hMatchTime.CountUpToTime && NewTime == hMatchTime.CountUpToTime)
+				if (m_PreviousMatchTime < hMatchTime.CountUpToTime && NewTime == hMatchTime.CountUpToTime)
 				{
 					this.MatchTimeSetRunning(false);
 					psEndOfMatchBuzzer.PlayOnce();
@@ -558,7 +558,7 @@ namespace Tennis_Scoreboard_Pro
 			}
 			// This must be stored after both checks so that the next tick compares against this
 			// value.
-			m_tsLastMatchTime = NewTime;
+			m_PreviousMatchTime = NewTime;
 			this.UpdateMatchTimeSeparators();
 		}
 		
@@ -648,7 +648,7 @@ namespace Tennis_Scoreboard_Pro
 			// Unlike the match clock, this uses <= so a tick that skips past zero still ends the
 			// timeout. The ShowMode test stops a background countdown from toggling the display
 			// back.
-			if (m_tsLastTimeOutTime > TimeSpan.Zero && NewTime <= TimeSpan.Zero && this.ShowMode == frmScoreboard.ShowModeEnum.Timeout)
+			if (m_PreviousTimeOutTime > TimeSpan.Zero && NewTime <= TimeSpan.Zero && this.ShowMode == frmScoreboard.ShowModeEnum.Timeout)
 			{
 				// The countdown is stopped before TimeOutPressed so that no further tick can
 				// repeat the horn while the mode changes.
@@ -656,7 +656,7 @@ namespace Tennis_Scoreboard_Pro
 				psEndOfTimeOutHorn.PlayOnce();
 				this.TimeOutPressed();
 			}
-			m_tsLastTimeOutTime = NewTime;
+			m_PreviousTimeOutTime = NewTime;
 		}
 		
 		private void shpServeHome1_Click(object sender, System.EventArgs e)

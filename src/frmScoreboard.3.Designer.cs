@@ -2,10 +2,10 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.PowerPacks;
-using GALRARIX.Common;
-using GALRARIX.Handlers;
-using GALRARIX.HttpRemote;
-using GALRARIX.LED;
+using MD.Common;
+using MD.Handlers;
+using MD.HttpRemote;
+using MD.LED;
 
 namespace Tennis_Scoreboard_Pro
 {

@@ -5,10 +5,10 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic.PowerPacks;
-using GALRARIX.Common;
-using GALRARIX.HttpRemote;
-using GALRARIX.Timing;
-using GALRARIX.Handlers;
+using MD.Common;
+using MD.HttpRemote;
+using MD.Timing;
+using MD.Handlers;
 
 namespace Tennis_Scoreboard_Pro
 {
@@ -780,14 +780,14 @@ namespace Tennis_Scoreboard_Pro
                 hTimeOutTime.Running = true;
                 // This must be captured before ShowMode changes to Timeout, or leaving the timeout
                 // would restore Timeout itself.
-                cz = ShowMode;
+                m_PreviousShowMode = ShowMode;
                 ShowMode = ShowModeEnum.Timeout;
             }
             else
             {
                 hTimeOutTime.Enabled = false;
                 hTimeOutTime.Running = false;
-                ShowMode = cz;
+                ShowMode = m_PreviousShowMode;
                 // The match clock is re-enabled only when the restored mode is MatchTime. It stays
                 // stopped either way, so the operator must start it again.
                 hMatchTime.Enabled = ShowMode == ShowModeEnum.MatchTime;
