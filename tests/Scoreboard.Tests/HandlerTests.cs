@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
+using MD.Handlers;
+using MD.LED;
+using MD.Timing;
+using Xunit;
+
+namespace Scoreboard.Tests
+{
+    public class HandlerTests
+    {
+        private static readonly string[] List = { "0", "15", "30", "40", "AD" };
+
+        /// <summary>An LED that takes keys the way a focused one does.</summary>
+        private class KeyLEDNumber : LEDNumber
+        {
+            public void Key(Keys k) { OnPreviewKeyDown(new PreviewKeyDownEventArgs(k)); OnKeyDown(new KeyEventArgs(k)); }
+        }
+
+        private class KeyLEDTime : LEDTime
+        {
+            public void Key(Keys k) { OnPreviewKeyDown(new PreviewKeyDownEventArgs(k)); OnKeyDown(new KeyEventArgs(k)); }
+        }
+
+        [Fact]
+        public void ListStepsWithoutWrapAndCancelLetsTheOtherSideStepBack()
+        {
+            var home = new ListHandler(List, false, true);
+            var visitor = new ListHandler(List, false, true);
+            // The board's rule: moving to AD while the other side holds AD cancels the move and
+            // steps the other side back to 40 (deuce).
+            home.ValueChanging += (string o, string n, ListHandler.ValueChangingReason r, ref bool cancel) =>
+            { if (n == "AD" && visitor.Value == "AD") { cancel = true; visitor.PreviousValue(); } };
+            visitor.ValueChanging += (string o, string n, ListHandler.ValueChangingReason r, ref bool cancel) =>
+            { if (n == "AD" && home.Value == "AD") { cancel = true; home.PreviousValue(); } };
+            LEDNumber led = new LEDNumber();
+            home.AddLEDNumber(ref led);
+
+            home.PreviousValue();
+            Assert.Equal("0", home.Value);
+            for (int i = 0; i < 6; i++) home.NextValue();
+            Assert.Equal("AD", home.Value);
+            Assert.Equal("AD", led.Text);
+
+            visitor.Value = "40";
+            visitor.NextValue();
+            Assert.Equal("40", visitor.Value);
+            Assert.Equal("40", home.Value);
+            Assert.Equal("40", led.Text);
+        }
+
+        [Theory]
+        [InlineData(TimeKeeper.CountDirectionEnum.Down)]
+        [InlineData(TimeKeeper.CountDirectionEnum.Up)]
+        public void ClockStopsExactlyOnItsLimit(TimeKeeper.CountDirectionEnum direction)
+        {
+            var limit = TimeSpan.FromMilliseconds(direction == TimeKeeper.CountDirectionEnum.Up ? 300 : 0);
+            var h = new TimeHandler(new TimeSpan(9, 59, 59), false, 2) { CountDirection = direction, CountUpToTime = TimeSpan.FromMilliseconds(300) };
+            var ticks = new List<TimeSpan>();
+            var running = new List<bool>();
+            h.TimeTicked += t => ticks.Add(t);
+            h.RunningChanged += r => running.Add(r);
+            h.Time = TimeSpan.FromMilliseconds(direction == TimeKeeper.CountDirectionEnum.Up ? 0 : 300);
+            h.Running = true;
+
+            Thread.Sleep(100);
+            h.UpdateDisplay();
+            Assert.True(h.Running);
+            Assert.NotEqual(limit, ticks[0]);
+            Thread.Sleep(400);
+            h.UpdateDisplay();
+            h.UpdateDisplay();
+
+            Assert.Equal(limit, h.Time);
+            Assert.False(h.Running);
+            Assert.Equal(new[] { true, false }, running);
+            Assert.Equal(2, ticks.Count);
+            Assert.Equal(limit, ticks[1]);
+        }
+
+        [Fact]
+        public void KeysOnAFocusedLEDEditOnlyTheEnabledHandler()
+        {
+            var sets = new NumberHandler(0, 9, true, true, false) { ClearKey = Keys.Back };
+            var tieBreak = new NumberHandler(0, 99, false, true, false) { ClearKey = Keys.Back, Enabled = false };
+            var led = new KeyLEDNumber();
+            LEDNumber shared = led;
+            sets.AddLEDNumber(ref shared);
+            tieBreak.AddLEDNumber(ref shared);
+            Assert.Same(led, shared);
+
+            led.Key(Keys.D7);
+            Assert.Equal("7", sets.Value);
+            led.Key(Keys.Up); led.Key(Keys.Up); led.Key(Keys.Up);
+            Assert.Equal("9", sets.Value);
+            led.Key(Keys.Back);
+            Assert.Equal("", sets.Value);
+            Assert.Equal("0", tieBreak.Value);
+            led.Key(Keys.Up);
+            Assert.Equal("0", sets.Value);
+            tieBreak.Value = "5";
+            Assert.Equal("0", led.Text);
+
+            sets.Enabled = false;
+            tieBreak.Enabled = true;
+            Assert.Equal("5", led.Text);
+            led.Key(Keys.D1); led.Key(Keys.NumPad2);
+            Assert.Equal("12", led.Text);
+            Assert.Equal("0", sets.Value);
+
+            var match = new TimeHandler(new TimeSpan(9, 59, 59), false, 2) { TimeMode = TimeHandler.TimeModeEnum.HoursMinutes };
+            var reasons = new List<TimeHandler.TimeChangedReason>();
+            match.TimeChanged += (t, r) => reasons.Add(r);
+            var tled = new KeyLEDTime();
+            LEDTime time = tled;
+            match.AddLEDTime(ref time);
+            tled.Key(Keys.D1); tled.Key(Keys.D2); tled.Key(Keys.D3);
+            Assert.Equal(new TimeSpan(1, 23, 0), match.Time);
+            Assert.Equal("1:23", tled.Text);
+            Assert.Equal(TimeHandler.TimeChangedReason.UserEntry, reasons[2]);
+            match.AllowUserEntry = false;
+            tled.Key(Keys.Down);
+            Assert.Equal(new TimeSpan(1, 23, 0), match.Time);
+        }
+
+        [Fact]
+        public void BlankValueDrawsNothingWhileCodeValuesShowAsGiven()
+        {
+            var h = new NumberHandler(0, 9, true, true, false);
+            LEDNumber led = new LEDNumber { Size = new Size(60, 100), ForeColor = Color.Yellow, BackColor = Color.Black, MaxValue = 9 };
+            h.AddLEDNumber(ref led);
+            Assert.Equal("", led.Text);
+            Assert.False(HasForeColor(led));
+            h.Value = "-1";
+            Assert.Equal("-1", led.Text);
+            Assert.True(HasForeColor(led));
+        }
+
+        private static bool HasForeColor(Control c)
+        {
+            using (var bmp = new Bitmap(c.Width, c.Height))
+            {
+                c.DrawToBitmap(bmp, new Rectangle(Point.Empty, c.Size));
+                for (int x = 0; x < bmp.Width; x++)
+                    for (int y = 0; y < bmp.Height; y++)
+                        if (bmp.GetPixel(x, y).ToArgb() == c.ForeColor.ToArgb()) return true;
+                return false;
+            }
+        }
+    }
+}
