@@ -189,7 +189,7 @@ namespace Tennis_Scoreboard_Pro
             shpServeHome2,
             shpServeHome1});
             ShapeContainer1.Size = new System.Drawing.Size(560, 396);
-            ShapeContainer1.TabIndex = 99;
+            ShapeContainer1.TabIndex = 57;
             ShapeContainer1.TabStop = false;
             ShapeContainer1.Enter += HighlightNothing_Enter;
             // shpServeHome1
@@ -470,7 +470,7 @@ namespace Tennis_Scoreboard_Pro
             btnSetsHome5Minus1.UseVisualStyleBackColor = true;
             btnSetsHome5Minus1.Click += btnSetsHome5Minus1_Click;
             // lblServe
-            lblServe.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            lblServe.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             lblServe.ForeColor = System.Drawing.Color.White;
             lblServe.Location = new System.Drawing.Point(70, 136);
             lblServe.Name = "lblServe";
@@ -481,7 +481,7 @@ namespace Tennis_Scoreboard_Pro
             lblServe.UseMnemonic = false;
             lblServe.Click += lblServe_Click;
             // lblVs
-            lblVs.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            lblVs.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             lblVs.ForeColor = System.Drawing.Color.White;
             lblVs.Location = new System.Drawing.Point(130, 136);
             lblVs.Name = "lblVs";
@@ -732,12 +732,13 @@ namespace Tennis_Scoreboard_Pro
             ledtTimeOfDay.TextMode = MD.LED.LEDTime.TextModeEnum.Interpreted;
             ledtTimeOfDay.Enter += HighlightNothing_Enter;
             // lblCreatedBy
-            lblCreatedBy.AutoSize = true;
             lblCreatedBy.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             lblCreatedBy.ForeColor = System.Drawing.Color.White;
             lblCreatedBy.Location = new System.Drawing.Point(160, 246);
             lblCreatedBy.Name = "lblCreatedBy";
+            lblCreatedBy.Size = new System.Drawing.Size(190, 14);
             lblCreatedBy.TabIndex = 39;
+            lblCreatedBy.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             lblCreatedBy.UseMnemonic = false;
             // picScoreboardLogo
             picScoreboardLogo.Location = new System.Drawing.Point(160, 263);
