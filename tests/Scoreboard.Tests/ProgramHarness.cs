@@ -120,7 +120,8 @@ namespace Scoreboard.Tests
 
         /// <summary>
         /// Presses and releases a key on a control as the keyboard does: through the message
-        /// path, so the form's KeyPreview shortcuts come first and then the control's own keys.
+        /// path, so the control's PreviewKeyDown and the form's KeyPreview shortcuts come first, then
+        /// the control's own keys.
         /// </summary>
         internal static void Press(Control target, Keys key)
         {
@@ -128,7 +129,7 @@ namespace Scoreboard.Tests
             foreach (int msg in new[] { 0x100, 0x101 })
             {
                 Message m = Message.Create(target.Handle, msg, (IntPtr)(int)key, IntPtr.Zero);
-                if (msg == 0x101 || !target.PreProcessMessage(ref m))
+                if (msg == 0x101 || target.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
                 {
                     wndProc.Invoke(target, new object[] { m });
                 }
