@@ -87,6 +87,24 @@ namespace Scoreboard.Tests
             Assert.Equal(Shown(board), Shown(Controller));
         }
 
+        [Fact]
+        public void ScoreAndClearKeysAreTheOnesSavedInTheOptions()
+        {
+            ResetRegistry(o => { o.KeyAdd("HomeScorePlus1", Keys.H); o.KeyAdd("Clear", Keys.C); });
+            var board = Start("bypass");
+            Press(board, Keys.Insert);
+            Assert.Equal("0-0", Points(board));
+            Press(board, Keys.H);
+            Assert.Equal("15-0", Points(board));
+
+            board.lednSetsHome2.Focus();
+            PressOnLed(board.lednSetsHome2, Keys.D4);
+            PressOnLed(board.lednSetsHome2, Keys.Back);
+            Assert.Equal("4", board.lednSetsHome2.Text);
+            PressOnLed(board.lednSetsHome2, Keys.C);
+            Assert.Equal("", board.lednSetsHome2.Text);
+        }
+
         /// <summary>
         /// As ProgramHarness.Press, but the key down goes through PreProcessControlMessage as the
         /// message loop sends it, so the LED's PreviewKeyDown can claim Up and Down first.
