@@ -62,7 +62,7 @@ namespace Scoreboard.Tests
             string Keyed(Control led, params Keys[] keys)
             {
                 led.Focus();
-                return string.Join(" ", keys.Select(k => { PressOnLed(led, k); return "[" + led.Text + "]"; }));
+                return string.Join(" ", keys.Select(k => { Press(led, k); return "[" + led.Text + "]"; }));
             }
             Assert.Equal("[7] [8] [7] [6] []", Keyed(board.lednSetsHome1, Keys.D7, Keys.Up, Keys.Down, Keys.Down, Keys.Back));
             Assert.Equal("[5] [4]", Keyed(board.lednSetsVisitor4, Keys.NumPad5, Keys.Down));
@@ -98,29 +98,11 @@ namespace Scoreboard.Tests
             Assert.Equal("15-0", Points(board));
 
             board.lednSetsHome2.Focus();
-            PressOnLed(board.lednSetsHome2, Keys.D4);
-            PressOnLed(board.lednSetsHome2, Keys.Back);
+            Press(board.lednSetsHome2, Keys.D4);
+            Press(board.lednSetsHome2, Keys.Back);
             Assert.Equal("4", board.lednSetsHome2.Text);
-            PressOnLed(board.lednSetsHome2, Keys.C);
+            Press(board.lednSetsHome2, Keys.C);
             Assert.Equal("", board.lednSetsHome2.Text);
-        }
-
-        /// <summary>
-        /// As ProgramHarness.Press, but the key down goes through PreProcessControlMessage as the
-        /// message loop sends it, so the LED's PreviewKeyDown can claim Up and Down first.
-        /// </summary>
-        private static void PressOnLed(Control target, Keys key)
-        {
-            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
-            foreach (int msg in new[] { 0x100, 0x101 })
-            {
-                Message m = Message.Create(target.Handle, msg, (IntPtr)(int)key, IntPtr.Zero);
-                if (msg == 0x101 || target.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
-                {
-                    wndProc.Invoke(target, new object[] { m });
-                }
-            }
-            Pump(20);
         }
 
         /// <summary>Which serve dots show the serve colour: the board's four, then the control screen's.</summary>
