@@ -1,8 +1,11 @@
 using System;
 using System.IO;
 using System.Media;
+using System.Net;
 using System.Net.Http;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using MD.Common;
@@ -53,13 +56,13 @@ namespace Scoreboard.Tests
             string buzzer = Path.Combine(Sounds, "Buzzer.wav");
             ResetRegistry(o =>
             {
-                o.TimeAdd("MatchLength", TimeSpan.FromSeconds(2));
+                o.TimeAdd("MatchLength", TimeSpan.FromSeconds(3));
                 o.ClockDirectionAdd("ClockDirection", direction);
                 o.SoundAdd("EndOfPeriod", buzzer);
             });
             var board = Start("bypass");
-            TimeSpan start = direction == TimeKeeper.CountDirectionEnum.Up ? TimeSpan.Zero : TimeSpan.FromSeconds(2);
-            TimeSpan end = TimeSpan.FromSeconds(2) - start;
+            TimeSpan start = direction == TimeKeeper.CountDirectionEnum.Up ? TimeSpan.Zero : TimeSpan.FromSeconds(3);
+            TimeSpan end = TimeSpan.FromSeconds(3) - start;
             Assert.Equal(start, board.hMatchTime.Time);
 
             // S starts and stops; the separators blink only while it runs.
@@ -102,6 +105,123 @@ namespace Scoreboard.Tests
             Assert.Equal("1:02", board.ledtMatchTime.Text);
             Assert.Equal("1:02", Controller.ledtMatchTime.Text);
             Assert.False(board.hMatchTime.Running);
+        }
+
+        [Fact]
+        public void TimeoutCountsDownInTheMatchClockLedAndEndsWithTheHornOrEarly()
+        {
+            string horn = Path.Combine(Sounds, "Horn.wav");
+            ResetRegistry(o =>
+            {
+                o.TimeAdd("TimeOutLength", TimeSpan.FromSeconds(2));
+                o.SoundAdd("EndOfTimeOut", horn);
+            });
+            var board = Start("bypass");
+            ShowControlScreen();
+            board.ledtMatchTime.Focus();
+            Press(board.ledtMatchTime, Keys.D7);
+            Press(board, Keys.S);
+
+            // Pause stops the match clock and counts the timeout down in its LED, "TO" on both screens.
+            Press(board, Keys.Pause);
+            Assert.False(board.hMatchTime.Running);
+            Assert.Equal("0:02", board.ledtMatchTime.Text);
+            Assert.True(board.lblTimeout.Visible && Controller.lblTimeout.Visible);
+            Press(board, Keys.S);
+            Assert.False(board.hMatchTime.Running);
+            Assert.False(Controller.btnStartStopMatchTime.Enabled);
+            Until(() => Controller.ledtMatchTime.Text == "0:01");
+            Assert.NotEqual(horn, Played("psEndOfTimeOutHorn"));
+
+            // At zero the horn sounds and the match clock comes back, stopped.
+            Until(() => !board.lblTimeout.Visible);
+            Assert.Equal(horn, Played("psEndOfTimeOutHorn"));
+            Assert.False(Controller.lblTimeout.Visible);
+            Assert.Equal("0:07", board.ledtMatchTime.Text);
+            Assert.Equal("0:07", Controller.ledtMatchTime.Text);
+            Assert.False(board.hMatchTime.Running);
+            Assert.True(Controller.btnStartStopMatchTime.Enabled);
+
+            // Pause again ends a timeout early.
+            Press(board, Keys.Pause);
+            Assert.Equal("0:02", board.ledtMatchTime.Text);
+            Press(board, Keys.Pause);
+            Assert.Equal("0:07", board.ledtMatchTime.Text);
+            Assert.False(board.lblTimeout.Visible || Controller.lblTimeout.Visible || board.hTimeOutTime.Running);
+        }
+
+        /// <summary>Sends a request to the board's web remote while this thread pumps messages.</summary>
+        private static string Send(int port, string form = null)
+        {
+            var client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) };
+            string url = "http://127.0.0.1:" + port + (form == null ? "/" : "/cmd");
+            var task = Task.Run(() => form == null ? client.GetStringAsync(url) : client.PostAsync(url, new StringContent(form, Encoding.UTF8, "application/x-www-form-urlencoded")).Result.Content.ReadAsStringAsync());
+            Until(() => task.IsCompleted, 15000);
+            return task.Result;
+        }
+
+        [Fact]
+        public void BuzzerAndHornLoopWhileTheirKeyIsHeldAndTheWebRemoteTogglesThem()
+        {
+            string buzzer = Path.Combine(Sounds, "BuzzerLoop.wav"), horn = Path.Combine(Sounds, "HornLoop.wav");
+            ResetRegistry(o =>
+            {
+                o.SoundAdd("Buzzer", buzzer);
+                o.SoundAdd("Horn", horn);
+            });
+            var board = Start("bypass");
+
+            // Held (the key repeats), each loops its own sound until released.
+            foreach (var (key, sound, file) in new[] { (Keys.B, "psBuzzer", buzzer), (Keys.G, "psHorn", horn) })
+            {
+                Key(board, 0x100, key);
+                Key(board, 0x100, key);
+                Assert.True(Looping(sound));
+                Assert.Equal(file, Played(sound));
+                Key(board, 0x101, key);
+                Assert.False(Looping(sound));
+            }
+
+            // The web remote, started as after a successful licence check: its page's buttons toggle them.
+            var server = board.m_oRemoteServer;
+            server.PortAuto = false;
+            server.Port = FreePort();
+            string name = ProgramName;
+            board.RemoteSetServerRunning(true, ref server, ref modScoreboard.m_oRemoteOptions, ref name);
+            string page = Send(server.Port);
+            foreach (var (field, sound) in new[] { ("BuzzerToggle", "psBuzzer"), ("HornToggle", "psHorn") })
+            {
+                Assert.Contains("name=\"field\" value=\"" + field + "\"", page);
+                Send(server.Port, "field=" + field);
+                Until(() => Looping(sound));
+                Send(server.Port, "field=" + field);
+                Until(() => !Looping(sound));
+            }
+        }
+
+        [Fact]
+        public void SoundsThatCannotPlayAreSkippedWhileLoopingFollowsStartAndStop()
+        {
+            // A sound chosen in the options may be none, missing or no wave file: the match goes on.
+            foreach (string file in new[] { "", Path.Combine(Sounds, "Missing.wav"), typeof(ClockTests).Assembly.Location })
+            {
+                var sound = new PlaySound { SoundLocation = file };
+                sound.PlayOnce();
+                sound.PlayLooping();
+                Assert.True(sound.IsLooping);
+                Pump(100);
+                sound.StopPlaying();
+                Assert.False(sound.IsLooping);
+            }
+        }
+
+        private static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
     }
 }
