@@ -1,8 +1,16 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using System.Windows.Forms;
+using MD.Common;
 using MD.LED;
 using Microsoft.VisualBasic.PowerPacks;
 using Tennis_Scoreboard_Pro;
@@ -51,7 +59,7 @@ namespace Scoreboard.Tests
         {
             Control[] All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))).Where(x => x.Name != "").ToArray();
             var boardControls = All(board).ToDictionary(c => c.Name);
-            foreach (Control c in All(screen).Where(c => c is Label || c is LEDNumber || c is LEDTime))
+            foreach (Control c in All(screen).Where(c => !(c is ButtonBase) && !(c is MD.Options.TimeSelect)))
             {
                 Control b = boardControls[c.Name];
                 Assert.True((b.Text, b.ForeColor, b.BackColor, b.Visible) == (c.Text, c.ForeColor, c.BackColor, c.Visible), c.Name + ": " + c.Text + " / " + b.Text);
@@ -113,6 +121,174 @@ namespace Scoreboard.Tests
             ClickOn(screen.btnTimeout);
             Assert.False(board.lblTimeout.Visible);
             Assert.True(screen.btnStartStopMatchTime.Enabled);
+        }
+
+        [Fact]
+        public void ControlScreenKeysReachTheBoardAndClosingItAsks()
+        {
+            ResetRegistry();
+            var board = Start("bypass");
+            ShowControlScreen(board);
+            var screen = Controller;
+            Press(screen.lednSetsHome1, Keys.Insert);
+            Assert.Equal("15", board.lednScoreHome.Text);
+
+            string notice = null;
+            WithModal(() => Press(screen.lednSetsHome1, Keys.R | Keys.Control | Keys.Alt | Keys.Shift), box =>
+            {
+                notice = (string)Field(box, "msgbox_text");
+                Click(box, "OK");
+            });
+            Assert.EndsWith("in use: Control Screen.", notice);
+
+            WithModal(() => screen.Close(), box => Click(box, "No"));
+            Assert.True(screen.Visible && !screen.IsDisposed && board.Visible);
+        }
+
+        /// <summary>
+        /// Gets the page at / (form null) or posts a command to /cmd from a worker thread while
+        /// this thread pumps messages, as commands run on the UI thread.
+        /// </summary>
+        private static HttpResponseMessage Send(int port, string form = null, string user = null)
+        {
+            var client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }) { Timeout = TimeSpan.FromSeconds(10) };
+            var request = new HttpRequestMessage(form == null ? HttpMethod.Get : HttpMethod.Post, "http://127.0.0.1:" + port + (form == null ? "/" : "/cmd"));
+            if (form != null) request.Content = new StringContent(form, Encoding.UTF8, "application/x-www-form-urlencoded");
+            if (user != null) request.Headers.Authorization = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":")));
+            var task = Task.Run(() => client.SendAsync(request));
+            Until(() => task.IsCompleted, 15000);
+            return task.Result;
+        }
+
+        private static string Served(frmScoreboard board) =>
+            board.ShapeContainer1.Shapes.OfType<OvalShape>().FirstOrDefault(s => s.FillColor == Color.Yellow)?.Name ?? "none";
+
+        [Fact]
+        public void WebRemoteServesEveryBoxAndItsCommandsActOnTheBoard()
+        {
+            ResetRegistry();
+            var board = Start("bypass");
+            var server = board.m_oRemoteServer;
+            var options = modScoreboard.m_oRemoteOptions;
+            int Run(string auto, int port)
+            {
+                server.Running = false;
+                options.set_Text("RemotePortAuto", auto);
+                options.set_Text(auto == "True" ? "RemotePortAutoPreferred" : "RemotePort", port.ToString());
+                board.RemoteConfigureServerFromOptions(ref server, ref modScoreboard.m_oRemoteOptions);
+                string name = ProgramName;
+                board.RemoteSetServerRunning(true, ref server, ref modScoreboard.m_oRemoteOptions, ref name);
+                Assert.Equal("True", options.get_Text("RemoteRunning"));
+                return server.LocalEndPoint.Port;
+            }
+            var blocker = new TcpListener(IPAddress.Any, 0);
+            blocker.Start();
+            int busy = ((IPEndPoint)blocker.LocalEndpoint).Port;
+            int port = Run("True", busy);
+            Assert.True(port > busy);
+            Assert.Equal(port.ToString(), options.get_Text("RemotePortAutoPreferred"));
+            blocker.Stop();
+            port = Run("False", busy);
+            Assert.Equal(busy, port);
+
+            string page = Send(port).Content.ReadAsStringAsync().Result;
+            Assert.Equal(10, Regex.Matches(page, "<fieldset class=\"remote-box\">").Count);
+            Assert.DoesNotContain("{{", page);
+            var fields = Regex.Matches(page, "name=\"field\" value=\"(\\w+)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().OrderBy(f => f);
+            Assert.Equal("BuzzerToggle HornToggle MatchTime MatchTimeReset MatchTimeStartStop NewGame NewMatch PointsHome PointsVisitor ServeHome1 ServeHome2 ServeNone2 ServeVisitor1 ServeVisitor2 " +
+                "SetsHome1 SetsHome2 SetsHome3 SetsHome4 SetsHome5 SetsVisitor1 SetsVisitor2 SetsVisitor3 SetsVisitor4 SetsVisitor5 TieBreakToggle TimeoutToggle", string.Join(" ", fields));
+
+            var buzzer = (PlaySound)Field(board, "psBuzzer");
+            var horn = (PlaySound)Field(board, "psHorn");
+            foreach (var (command, done) in new (string, Func<bool>)[]
+            {
+                ("PointsHome&change=1", () => board.lednScoreHome.Text == "15"),
+                ("PointsHome&change=-1", () => board.lednScoreHome.Text == "0"),
+                ("PointsVisitor&change=1", () => board.lednScoreVisitor.Text == "15"),
+                ("SetsHome2&value=4", () => board.lednSetsHome2.Text == "4"),
+                ("SetsVisitor5&value=6", () => board.lednSetsVisitor5.Text == "6"),
+                ("ServeHome1", () => Served(board) == "shpServeHome1"),
+                ("ServeHome2", () => Served(board) == "shpServeHome2"),
+                ("ServeVisitor1", () => Served(board) == "shpServeVisitor1"),
+                ("ServeVisitor2", () => Served(board) == "shpServeVisitor2"),
+                ("ServeNone2", () => Served(board) == "none"),
+                ("MatchTime&h=1&m=02", () => board.hMatchTime.Time == new TimeSpan(1, 2, 0)),
+                ("MatchTimeStartStop", () => board.hMatchTime.Running),
+                ("MatchTimeReset", () => board.hMatchTime.Time < TimeSpan.FromSeconds(1) && !board.hMatchTime.Running),
+                ("TimeoutToggle", () => board.lblTimeout.Visible),
+                ("TimeoutToggle", () => !board.lblTimeout.Visible),
+                ("BuzzerToggle", () => buzzer.IsLooping),
+                ("BuzzerToggle", () => !buzzer.IsLooping),
+                ("HornToggle", () => horn.IsLooping),
+                ("HornToggle", () => !horn.IsLooping),
+                ("TieBreakToggle", () => board.IsTieBreakMode),
+                ("NewGame", () => !board.IsTieBreakMode),
+                ("NewMatch", () => board.lednSetsHome2.Text == "" && board.lednScoreVisitor.Text == "0"),
+            })
+            {
+                Assert.Equal((HttpStatusCode)303, Send(port, "field=" + command).StatusCode);
+                Until(done);
+            }
+
+            // While the registration notice shows, a command waits; it runs once the notice closes.
+            string held = null, notice = null;
+            WithModal(() => Press(board, Keys.R | Keys.Control | Keys.Alt | Keys.Shift), box =>
+            {
+                notice = (string)Field(box, "msgbox_text");
+                Send(port, "field=PointsVisitor&change=1");
+                Pump(300);
+                held = board.lednScoreVisitor.Text;
+                Click(box, "OK");
+            });
+            Assert.EndsWith("in use: Web Remote.", notice);
+            Assert.Equal("0", held);
+            Until(() => board.lednScoreVisitor.Text == "15");
+
+            // A user name set in the options asks for credentials.
+            WithModal(() => Press(board, Keys.F2), options =>
+            {
+                ((frmOptions)options).roRemote.Controls.OfType<TextBox>().First().Text = "umpire";
+                Click(options, "OK");
+            });
+            Assert.Equal(HttpStatusCode.Unauthorized, Send(port).StatusCode);
+            Assert.Equal(HttpStatusCode.OK, Send(port, null, "umpire").StatusCode);
+        }
+
+        [Fact]
+        public void RegistrationKeepsBothFeaturesOffAndShowsTheCreditAndTheNotice()
+        {
+            ResetRegistry(o =>
+            {
+                o.TextAdd("ShowControlScreen", "1");
+                o.TextAdd("RemoteRunning", "True");
+            });
+            var board = Start("bypass");
+            Assert.Equal(modScoreboard.cWebsiteURL, board.lblCreatedBy.Text, true);
+            Assert.Equal(board.lblCreatedBy.Text, Controller.lblCreatedBy.Text);
+            Assert.False(Controller.Visible || board.m_oRemoteServer.Running);
+
+            int flips = 0;
+            string warning = "", state = "";
+            WithModal(() => Press(board, Keys.F2), dialog =>
+            {
+                var options = (frmOptions)dialog;
+                options.chkShowControlScreen.CheckStateChanged += (s, e) => flips++;
+                ClickOn(options.chkShowControlScreen);
+                warning = WithModal(() => ClickOn(options.roRemote.Controls.OfType<Button>().Single()), box => Click(box, "OK"));
+                state = options.chkShowControlScreen.CheckState + " " + options.roRemote.Running;
+                Click(options, "OK");
+            });
+            Assert.Equal((2, null, "Unchecked False"), (flips, warning, state));
+            Assert.Equal(("0", "False"), (modScoreboard.SBOptions.get_Text("ShowControlScreen"), modScoreboard.m_oRemoteOptions.get_Text("RemoteRunning")));
+            Assert.False(Controller.Visible || board.m_oRemoteServer.Running);
+
+            string notice = null;
+            WithModal(() => Press(board, Keys.R | Keys.Control | Keys.Alt | Keys.Shift), box =>
+            {
+                notice = box.Text + ": " + Field(box, "msgbox_text");
+                Click(box, "OK");
+            });
+            Assert.Equal(ProgramName + ": This copy is not registered. Unregistered features in use: none.", notice);
         }
     }
 }
