@@ -54,7 +54,7 @@ namespace Scoreboard.Tests
             Pump();
         }
 
-        /// <summary>Every label, LED and serve marker of the control screen matches the board's.</summary>
+        /// <summary>Every named control but the buttons, and every serve marker, of the control screen matches the board's.</summary>
         private static void AssertMirrored(Form board, frmController screen)
         {
             Control[] All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))).Where(x => x.Name != "").ToArray();
@@ -170,11 +170,11 @@ namespace Scoreboard.Tests
             var board = Start("bypass");
             var server = board.m_oRemoteServer;
             var options = modScoreboard.m_oRemoteOptions;
-            int Run(string auto, int port)
+            int Run(string auto, int first)
             {
                 server.Running = false;
                 options.set_Text("RemotePortAuto", auto);
-                options.set_Text(auto == "True" ? "RemotePortAutoPreferred" : "RemotePort", port.ToString());
+                options.set_Text(auto == "True" ? "RemotePortAutoPreferred" : "RemotePort", first.ToString());
                 board.RemoteConfigureServerFromOptions(ref server, ref modScoreboard.m_oRemoteOptions);
                 string name = ProgramName;
                 board.RemoteSetServerRunning(true, ref server, ref modScoreboard.m_oRemoteOptions, ref name);
@@ -206,7 +206,8 @@ namespace Scoreboard.Tests
                 ("PointsHome&change=-1", () => board.lednScoreHome.Text == "0"),
                 ("PointsVisitor&change=1", () => board.lednScoreVisitor.Text == "15"),
                 ("SetsHome2&value=4", () => board.lednSetsHome2.Text == "4"),
-                ("SetsVisitor5&value=6", () => board.lednSetsVisitor5.Text == "6"),
+                ("SetsHome2&value=x", () => true),
+                ("SetsVisitor5&value=6", () => board.lednSetsVisitor5.Text == "6" && board.lednSetsHome2.Text == "4"),
                 ("ServeHome1", () => Served(board) == "shpServeHome1"),
                 ("ServeHome2", () => Served(board) == "shpServeHome2"),
                 ("ServeVisitor1", () => Served(board) == "shpServeVisitor1"),
@@ -245,10 +246,10 @@ namespace Scoreboard.Tests
             Until(() => board.lednScoreVisitor.Text == "15");
 
             // A user name set in the options asks for credentials.
-            WithModal(() => Press(board, Keys.F2), options =>
+            WithModal(() => Press(board, Keys.F2), dialog =>
             {
-                ((frmOptions)options).roRemote.Controls.OfType<TextBox>().First().Text = "umpire";
-                Click(options, "OK");
+                ((frmOptions)dialog).roRemote.Controls.OfType<TextBox>().First().Text = "umpire";
+                Click(dialog, "OK");
             });
             Assert.Equal(HttpStatusCode.Unauthorized, Send(port).StatusCode);
             Assert.Equal(HttpStatusCode.OK, Send(port, null, "umpire").StatusCode);
