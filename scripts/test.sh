@@ -1,11 +1,22 @@
 #!/usr/bin/env bash
-# Installs what is missing (Mono, Xvfb), builds the solution and runs the tests under Xvfb.
+# Installs what is missing (Mono, Xvfb, CUPS), builds the solution and runs the tests under Xvfb.
 # Extra arguments go to the xunit console runner (for example -class Full.Class.Name).
 set -euo pipefail
 cd "$(dirname "$0")/.."
 if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
     apt-get update && DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete xvfb
 fi
+# Mono prints (the key sheet of the options) only to a printer CUPS knows: a queue that prints to
+# nothing, as the test prints to a file. The scheduler is started here when it is not running.
+if ! command -v cupsd >/dev/null || ! command -v lpadmin >/dev/null; then
+    apt-get update && DEBIAN_FRONTEND=noninteractive apt-get install -y --no-install-recommends cups-daemon cups-client
+fi
+cups_up() { [[ "$(lpstat -r 2>/dev/null)" == *"is running"* ]]; }
+if ! cups_up; then
+    cupsd -f & trap "kill $!" EXIT
+    for _ in $(seq 50); do cups_up && break; sleep 0.1; done
+fi
+lpstat -p ScoreboardKeys >/dev/null 2>&1 || lpadmin -p ScoreboardKeys -E -v file:/dev/null
 dotnet build Scoreboard.slnx
 export MONO_IOMAP=all ALSA_CONFIG_PATH="$PWD/stubs/asound.conf"
 runner="$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
