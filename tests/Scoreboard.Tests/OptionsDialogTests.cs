@@ -99,7 +99,12 @@ namespace Scoreboard.Tests
                 Click(o, "Cancel");
             });
             string reopened = null;
-            Options(board, o => { reopened = o.tsTitle.Text + " " + o.ksHomeScorePlus1.KeyCode; Click(o, "Cancel"); });
+            Options(board, o =>
+            {
+                reopened = o.tsTitle.Text + " " + o.ksHomeScorePlus1.KeyCode;
+                o.tsTitle.Text = "Final";
+                o.Close();   // the close box counts as Cancel
+            });
 
             Assert.Equal("Tennis Insert", reopened);
             Assert.Equal("Tennis", board.lblTitle.Text);
@@ -167,7 +172,7 @@ namespace Scoreboard.Tests
                 {
                     // The printer's own settings say where a print to file goes.
                     o.PrintDialog1.PrinterSettings.PrintFileName = file;
-                    Controls(print).OfType<ComboBox>().Single().SelectedItem = "ScoreboardKeys";
+                    Controls(print).OfType<ComboBox>().Single().SelectedItem = "ScoreboardKeys";   // scripts/test.sh adds this queue
                     Controls(print).OfType<CheckBox>().Single(c => c.Text == "Print to fil&e").Checked = true;
                     Click(print, "OK");
                 });
