@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -42,12 +43,12 @@ namespace Scoreboard.Tests
         }
 
         [Fact]
-        public void SplashShowsVersionAndCopyrightAndContinueStoresTheHelpChoice()
+        public void StartShowsTheSplashWithVersionAndCopyrightContinueStoresTheHelpChoiceThenTheDefaultBoard()
         {
             ResetRegistry();
             UseHelpFile();
             string version = null, copyright = null;
-            string before = DateTime.Now.ToString("h:mm");
+            string before = DateTime.Now.ToString("h:mm", CultureInfo.InvariantCulture);
             WithModal(() => Start(), splash =>
             {
                 var s = (frmSplash)splash;
@@ -70,7 +71,7 @@ namespace Scoreboard.Tests
                     board.lblTeamNameHome2, board.lblTeamNameVisitor1, board.lblTeamNameVisitor2 }.Select(c => c.Text));
             Assert.Equal("0", board.lednScoreVisitor.Text);
             Assert.Equal("", board.lednSetsHome1.Text);
-            Assert.Contains(board.ledtTimeOfDay.Text, new[] { before, DateTime.Now.ToString("h:mm") });
+            Assert.Contains(board.ledtTimeOfDay.Text, new[] { before, DateTime.Now.ToString("h:mm", CultureInfo.InvariantCulture) });
         }
 
         [Fact]
@@ -134,6 +135,38 @@ namespace Scoreboard.Tests
             Assert.Empty(Application.OpenForms);
             using (var key = Registry.CurrentUser.OpenSubKey(@"Software\" + ProgramName + @"\Scoreboard"))
                 Assert.Equal(new object[] { 100, 80, 700, 450 }, new[] { "Left", "Top", "Width", "Height" }.Select(n => key.GetValue(n)));
+        }
+
+        [Fact]
+        public void SavedBoundsAreLeftUnusedWhenSaveWindowStateIsOff()
+        {
+            ResetRegistry(o => o.TextAdd("SaveWindowState", "0"));
+            using (var key = Registry.CurrentUser.CreateSubKey(@"Software\" + ProgramName + @"\Scoreboard"))
+                foreach (var (name, value) in new[] { ("Left", 100), ("Top", 80), ("Width", 700), ("Height", 450), ("WindowState", 0) })
+                    key.SetValue(name, value);
+            Assert.NotEqual(Saved, Start("bypass").Bounds);
+        }
+
+        [Fact]
+        public void ClosingTheControlScreenAsksAsTheBoardDoesWithNoAsTheDefault()
+        {
+            ResetRegistry();
+            Start("bypass");
+            ShowControlScreen();
+            string prompt = WithModal(() => Controller.Close(), box => Press(box, Keys.Enter));
+            Assert.EndsWith("|Yes|No", prompt);
+            Assert.True(Controller.Visible && Board.Visible);
+        }
+
+        [Fact]
+        public void AMissingHelpFileIsReportedInsteadOfOpened()
+        {
+            ResetRegistry();
+            Start("bypass");
+            UseHelpFile(Path.Combine(Path.GetTempPath(), "no such help.rtf"));
+            string message = WithModal(() => Press(Board, Keys.F1), box => Click(box, "OK"));
+            Assert.StartsWith(ProgramName + " Help|", message);
+            Assert.Null(HelpWindow());
         }
     }
 }
