@@ -40,14 +40,6 @@ namespace Scoreboard.Tests
             Pump(20);
         }
 
-        /// <summary>Shows the control screen as the board does once the licence check allows it.</summary>
-        private static void ShowControlScreen()
-        {
-            modScoreboard.SBOptions.set_Text("ShowControlScreen", "1");
-            typeof(frmScoreboard).GetMethod("ApplyOptions", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Board, null);
-            Pump();
-        }
-
         [Theory]
         [InlineData(TimeKeeper.CountDirectionEnum.Up)]
         [InlineData(TimeKeeper.CountDirectionEnum.Down)]
@@ -213,15 +205,6 @@ namespace Scoreboard.Tests
                 sound.StopPlaying();
                 Assert.False(sound.IsLooping);
             }
-        }
-
-        private static int FreePort()
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return port;
         }
     }
 }

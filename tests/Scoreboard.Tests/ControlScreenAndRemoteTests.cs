@@ -46,14 +46,6 @@ namespace Scoreboard.Tests
             Pump(20);
         }
 
-        /// <summary>What the control screen does after a successful licence check.</summary>
-        private static void ShowControlScreen(frmScoreboard board)
-        {
-            modScoreboard.SBOptions.set_Text("ShowControlScreen", "1");
-            typeof(frmScoreboard).GetMethod("ApplyOptions", Private).Invoke(board, null);
-            Pump();
-        }
-
         /// <summary>Every named control but the buttons, and every serve marker, of the control screen matches the board's.</summary>
         private static void AssertMirrored(Form board, frmController screen)
         {
@@ -81,7 +73,7 @@ namespace Scoreboard.Tests
             modScoreboard.SBOptions.set_Text("Vs", "against");
             modScoreboard.SBOptions.set_Color("Points", Color.Red);
             modScoreboard.SBOptions.set_Color("FormBackground", Color.Navy);
-            ShowControlScreen(board);
+            ShowControlScreen();
             var screen = Controller;
             Assert.True(screen.Visible);
             Assert.Equal("Zoe", screen.lblTeamNameVisitor2.Text);
@@ -128,7 +120,7 @@ namespace Scoreboard.Tests
         {
             ResetRegistry();
             var board = Start("bypass");
-            ShowControlScreen(board);
+            ShowControlScreen();
             var screen = Controller;
             Press(screen.lednSetsHome1, Keys.Insert);
             Assert.Equal("15", board.lednScoreHome.Text);

@@ -27,19 +27,10 @@ namespace Scoreboard.Tests
             SynchronizationContext.SetSynchronizationContext(m_OldContext);
         }
 
-        private static int FreePort()
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return port;
-        }
-
         /// <summary>A server on a free port serving page at "/", created on the test (UI) thread.</summary>
         private HttpRemoteServer Start(string page, out int port)
         {
-            var server = new HttpRemoteServer { Port = port = FreePort() };
+            var server = new HttpRemoteServer { Port = port = ProgramHarness.FreePort() };
             string extension = ".html";
             server.set_PageBinding("/", new PageBindingContent(ref page, ref extension));
             server.Running = true;
@@ -155,7 +146,7 @@ namespace Scoreboard.Tests
         [Fact]
         public void StartOnBusyPortFailsQuietlyAndAutoPortMovesOn()
         {
-            int busyPort = FreePort();
+            int busyPort = ProgramHarness.FreePort();
             var blocker = new TcpListener(IPAddress.Any, busyPort);
             blocker.Start();
             try

@@ -2,6 +2,8 @@ using System;
 using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -62,7 +64,26 @@ namespace Scoreboard.Tests
             }
             Controller.Dispose();
             Board.Dispose();
+            // A closed splash is hidden, not disposed, and no longer among the open forms.
+            Tennis_Scoreboard_Pro.My.MyProject.Forms.frmSplash.Dispose();
             Pump();
+        }
+
+        /// <summary>Shows the control screen as the board does once the licence check allows it.</summary>
+        internal static void ShowControlScreen()
+        {
+            modScoreboard.SBOptions.set_Text("ShowControlScreen", "1");
+            typeof(frmScoreboard).GetMethod("ApplyOptions", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Board, null);
+            Pump();
+        }
+
+        internal static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
 
         internal static void Pump(int milliseconds = 100)

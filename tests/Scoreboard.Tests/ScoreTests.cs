@@ -74,9 +74,7 @@ namespace Scoreboard.Tests
             Assert.Equal(",,,,,,,,,", Shown(board));
 
             // The control screen is licensed off: show it as the code does after a passed check.
-            modScoreboard.SBOptions.set_Text("ShowControlScreen", "1");
-            typeof(frmScoreboard).GetMethod("ApplyOptions", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(board, null);
-            Pump();
+            ShowControlScreen();
             Button ButtonOf(string name) => (Button)Controller.Controls.Find("btnSets" + name, true).Single();
             for (int i = 0; i < cells.Length; i++)
             {

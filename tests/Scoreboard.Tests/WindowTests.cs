@@ -19,12 +19,7 @@ namespace Scoreboard.Tests
     {
         private static readonly Rectangle Saved = new Rectangle(100, 80, 700, 450);
 
-        /// <summary>The splash is hidden, not disposed, when it closes, so Stop misses it; a kept one never runs Load again.</summary>
-        public void Dispose()
-        {
-            Stop();
-            Tennis_Scoreboard_Pro.My.MyProject.Forms.frmSplash.Dispose();
-        }
+        public void Dispose() => Stop();
 
         /// <summary>
         /// The help file is looked up beside the entry executable, which under the test runner is the
@@ -34,13 +29,6 @@ namespace Scoreboard.Tests
             .SetValue(Board.Help, path ?? Path.Combine(Path.GetDirectoryName(typeof(frmScoreboard).Assembly.Location), ProgramName + ".rtf"));
 
         private static Form HelpWindow() => Application.OpenForms.Cast<Form>().SingleOrDefault(f => f.Text == ProgramName + " Help");
-
-        /// <summary>Turns the control screen on as the options do after a passed licence check.</summary>
-        private static void ShowControlScreen()
-        {
-            modScoreboard.SBOptions.set_Text("ShowControlScreen", "1");
-            typeof(frmScoreboard).GetMethod("ApplyOptions", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Board, null);
-        }
 
         [Fact]
         public void StartShowsTheSplashWithVersionAndCopyrightContinueStoresTheHelpChoiceThenTheDefaultBoard()
