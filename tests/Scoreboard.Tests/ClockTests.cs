@@ -142,16 +142,6 @@ namespace Scoreboard.Tests
             Assert.False(board.lblTimeout.Visible || Controller.lblTimeout.Visible || board.hTimeOutTime.Running);
         }
 
-        /// <summary>Sends a request to the board's web remote while this thread pumps messages.</summary>
-        private static string Send(int port, string form = null)
-        {
-            var client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) };
-            string url = "http://127.0.0.1:" + port + (form == null ? "/" : "/cmd");
-            var task = Task.Run(() => form == null ? client.GetStringAsync(url) : client.PostAsync(url, new StringContent(form, Encoding.UTF8, "application/x-www-form-urlencoded")).Result.Content.ReadAsStringAsync());
-            Until(() => task.IsCompleted, 15000);
-            return task.Result;
-        }
-
         [Fact]
         public void BuzzerAndHornLoopWhileTheirKeyIsHeldAndTheWebRemoteTogglesThem()
         {
@@ -180,7 +170,7 @@ namespace Scoreboard.Tests
             server.Port = FreePort();
             string name = ProgramName;
             board.RemoteSetServerRunning(true, ref server, ref modScoreboard.m_oRemoteOptions, ref name);
-            string page = Send(server.Port);
+            string page = Send(server.Port).Content.ReadAsStringAsync().Result;
             foreach (var (field, sound) in new[] { ("BuzzerToggle", "psBuzzer"), ("HornToggle", "psHorn") })
             {
                 Assert.Contains("name=\"field\" value=\"" + field + "\"", page);

@@ -137,21 +137,6 @@ namespace Scoreboard.Tests
             Assert.True(screen.Visible && !screen.IsDisposed && board.Visible);
         }
 
-        /// <summary>
-        /// Gets the page at / (form null) or posts a command to /cmd from a worker thread while
-        /// this thread pumps messages, as commands run on the UI thread.
-        /// </summary>
-        private static HttpResponseMessage Send(int port, string form = null, string user = null)
-        {
-            var client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }) { Timeout = TimeSpan.FromSeconds(10) };
-            var request = new HttpRequestMessage(form == null ? HttpMethod.Get : HttpMethod.Post, "http://127.0.0.1:" + port + (form == null ? "/" : "/cmd"));
-            if (form != null) request.Content = new StringContent(form, Encoding.UTF8, "application/x-www-form-urlencoded");
-            if (user != null) request.Headers.Authorization = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":")));
-            var task = Task.Run(() => client.SendAsync(request));
-            Until(() => task.IsCompleted, 15000);
-            return task.Result;
-        }
-
         private static string Served(frmScoreboard board) =>
             board.ShapeContainer1.Shapes.OfType<OvalShape>().FirstOrDefault(s => s.FillColor == Color.Yellow)?.Name ?? "none";
 

@@ -3,9 +3,13 @@ using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using MD.Options;
 using Microsoft.VisualBasic.ApplicationServices;
@@ -84,6 +88,21 @@ namespace Scoreboard.Tests
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             return port;
+        }
+
+        /// <summary>
+        /// Gets the page at / (form null) or posts a command to /cmd from a worker thread while
+        /// this thread pumps messages, as commands run on the UI thread.
+        /// </summary>
+        internal static HttpResponseMessage Send(int port, string form = null, string user = null)
+        {
+            var client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }) { Timeout = TimeSpan.FromSeconds(10) };
+            var request = new HttpRequestMessage(form == null ? HttpMethod.Get : HttpMethod.Post, "http://127.0.0.1:" + port + (form == null ? "/" : "/cmd"));
+            if (form != null) request.Content = new StringContent(form, Encoding.UTF8, "application/x-www-form-urlencoded");
+            if (user != null) request.Headers.Authorization = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":")));
+            var task = Task.Run(() => client.SendAsync(request));
+            Until(() => task.IsCompleted, 15000);
+            return task.Result;
         }
 
         internal static void Pump(int milliseconds = 100)
