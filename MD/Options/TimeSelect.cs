@@ -72,9 +72,10 @@ namespace MD.Options
             int x = m_LabelWidth;
             foreach (NumericUpDown box in new[] { m_Hours, m_Minutes, m_Seconds })
             {
-                box.Visible = box.Maximum > 0;
+                bool shown = box.Maximum > 0;
+                box.Visible = shown;
                 box.Location = new Point(x, 0);
-                if (box.Visible) x += box.Width + 3;
+                if (shown) x += box.Width + 3;
             }
         }
     }

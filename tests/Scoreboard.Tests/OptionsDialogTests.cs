@@ -47,8 +47,9 @@ namespace Scoreboard.Tests
                 o.ssEndOfTimeout.Sound = bell;
                 o.tsTitle.Text = "Final";
                 o.tsVs.Text = "v";
-                o.tsMatchLength.Time = new TimeSpan(1, 30, 0);
-                o.tsTimeOutLength.Time = new TimeSpan(0, 1, 0);
+                o.TabControl1.SelectedTab = (TabPage)o.tsMatchLength.Parent;
+                EnterTime(o.tsMatchLength, 1, 30);
+                EnterTime(o.tsTimeOutLength, 1, 15);
                 o.dirClockDirection.ClockDirectionSetting = TimeKeeper.CountDirectionEnum.Down;
                 o.dsDigitType.DigitTypeSetting = LEDTypeEnum.Font;
                 o.psScoreboardLogo.Picture = logo;
@@ -68,7 +69,7 @@ namespace Scoreboard.Tests
                 Assert.Equal(logo, board.picScoreboardLogo.ImageLocation);
                 Assert.Equal(TimeKeeper.CountDirectionEnum.Down, board.hMatchTime.CountDirection);
                 Assert.Equal(new TimeSpan(1, 30, 0), board.hMatchTime.CountUpToTime);
-                Assert.Equal(new TimeSpan(0, 1, 0), board.hTimeOutTime.CountUpToTime);
+                Assert.Equal(new TimeSpan(0, 1, 15), board.hTimeOutTime.CountUpToTime);
                 Assert.Equal(LEDTypeEnum.Font, board.lednScoreHome.DigitType);
                 Assert.False(modScoreboard.SaveWindowState());
                 Assert.False(Controller.Visible);
@@ -206,6 +207,18 @@ namespace Scoreboard.Tests
             TextBox box = select.Controls.OfType<TextBox>().Single();
             Invoke(box, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
             Press(box, key);
+        }
+
+        /// <summary>Enters the parts of a time in its shown boxes, left to right, as the operator sees them side by side.</summary>
+        private static void EnterTime(TimeSelect time, params int[] parts)
+        {
+            NumericUpDown[] boxes = time.Controls.OfType<NumericUpDown>().Where(b => b.Visible).OrderBy(b => b.Left).ToArray();
+            Assert.Equal(parts.Length, boxes.Length);
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                Assert.True(i == 0 || boxes[i].Left >= boxes[i - 1].Right, time.Name + ": boxes overlap");
+                boxes[i].Value = parts[i];
+            }
         }
 
         /// <summary>What the colour's Change button does once the colour dialog returns OK.</summary>
