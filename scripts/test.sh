@@ -21,13 +21,16 @@ dotnet build Scoreboard.slnx
 export MONO_IOMAP=all ALSA_CONFIG_PATH="$PWD/stubs/asound.conf"
 runner="$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 log=$(mktemp)
+# Under Mono HKEY_CURRENT_USER lies in $HOME/.mono/registry, which the tests clear and fill with
+# options of their own: the runner gets a fresh HOME, so the user's saved options stay as they are.
+home=$(mktemp -d)
 status=0
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/Scoreboard.Tests/bin/Debug/net48/Scoreboard.Tests.dll \
+HOME="$home" xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/Scoreboard.Tests/bin/Debug/net48/Scoreboard.Tests.dll \
     -parallel none -noshadow "$@" 2>&1 | tee "$log" || status=$?
 # The runner's summary line reads "Total: N, Errors: E, Failed: F, Skipped: S"
 sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$log" | tail -n 1 |
     { read -r total errors failed skipped || exit 1
       echo "$((total - failed - skipped)) passed, $((failed + errors)) failed, $skipped skipped"
       [ "$((failed + errors))" -eq 0 ]; } || status=1
-rm -f "$log"
+rm -rf "$log" "$home"
 exit "$status"
