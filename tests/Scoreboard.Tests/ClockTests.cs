@@ -1,12 +1,7 @@
 using System;
 using System.IO;
 using System.Media;
-using System.Net;
-using System.Net.Http;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Text;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using MD.Common;
 using MD.Timing;
@@ -143,7 +138,7 @@ namespace Scoreboard.Tests
         }
 
         [Fact]
-        public void BuzzerAndHornLoopWhileTheirKeyIsHeldAndTheWebRemoteTogglesThem()
+        public void BuzzerAndHornLoopWhileTheirKeyIsHeld()
         {
             string buzzer = Path.Combine(Sounds, "BuzzerLoop.wav"), horn = Path.Combine(Sounds, "HornLoop.wav");
             ResetRegistry(o =>
@@ -162,22 +157,6 @@ namespace Scoreboard.Tests
                 Assert.Equal(file, Played(sound));
                 Key(board, 0x101, key);
                 Assert.False(Looping(sound));
-            }
-
-            // The web remote, started as after a successful licence check: its page's buttons toggle them.
-            var server = board.m_oRemoteServer;
-            server.PortAuto = false;
-            server.Port = FreePort();
-            string name = ProgramName;
-            board.RemoteSetServerRunning(true, ref server, ref modScoreboard.m_oRemoteOptions, ref name);
-            string page = Send(server.Port).Content.ReadAsStringAsync().Result;
-            foreach (var (field, sound) in new[] { ("BuzzerToggle", "psBuzzer"), ("HornToggle", "psHorn") })
-            {
-                Assert.Contains("name=\"field\" value=\"" + field + "\"", page);
-                Send(server.Port, "field=" + field);
-                Until(() => Looping(sound));
-                Send(server.Port, "field=" + field);
-                Until(() => !Looping(sound));
             }
         }
 

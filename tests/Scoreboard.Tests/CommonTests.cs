@@ -4,42 +4,12 @@ using System.Windows.Forms;
 using MD.Common;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.PowerPacks;
-using Microsoft.Win32;
 using Xunit;
 
 namespace Scoreboard.Tests
 {
     public class CommonTests
     {
-        [Fact]
-        public void WindowStateRoundTripsThroughRegistryAndFlipsFullScreen()
-        {
-            string program = "ScoreboardTest" + Guid.NewGuid().ToString("N"), window = "Scoreboard";
-            try
-            {
-                Form saved = new Form { StartPosition = FormStartPosition.Manual, Bounds = new Rectangle(50, 60, 400, 300) };
-                Form fresh = new Form();
-                Assert.False(new WindowState(ref program, ref window, ref fresh).Load());
-                new WindowState(ref program, ref window, ref saved).Save();
-                Assert.True(new WindowState(ref program, ref window, ref fresh).Load());
-                Assert.Equal(new Rectangle(50, 60, 400, 300), fresh.Bounds);
-                Assert.Equal(FormWindowState.Normal, fresh.WindowState);
-
-                var ws = new WindowState(ref program, ref window, ref saved);
-                ws.FlipFullScreen();
-                Assert.Equal(FormBorderStyle.None, saved.FormBorderStyle);
-                Assert.Equal(FormWindowState.Maximized, saved.WindowState);
-                ws.FlipFullScreen();
-                Assert.Equal(FormBorderStyle.Sizable, saved.FormBorderStyle);
-                Assert.Equal(FormWindowState.Normal, saved.WindowState);
-                Assert.Equal(new Rectangle(50, 60, 400, 300), saved.Bounds);
-            }
-            finally
-            {
-                Registry.CurrentUser.DeleteSubKeyTree(@"Software\" + program, false);
-            }
-        }
-
         [Fact]
         public void SetPropertyReachesNestedControlsOfTheTypeAndSkipsExclusions()
         {

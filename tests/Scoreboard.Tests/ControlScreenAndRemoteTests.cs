@@ -133,7 +133,9 @@ namespace Scoreboard.Tests
             });
             Assert.EndsWith("in use: Control Screen.", notice);
 
-            WithModal(() => screen.Close(), box => Click(box, "No"));
+            // Enter takes the default answer, No.
+            string prompt = WithModal(() => screen.Close(), box => Press(box, Keys.Enter));
+            Assert.EndsWith("|Yes|No", prompt);
             Assert.True(screen.Visible && !screen.IsDisposed && board.Visible);
         }
 

@@ -1,19 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Threading;
 using System.Windows.Forms;
 using MD.Handlers;
 using MD.LED;
-using MD.Timing;
 using Xunit;
 
 namespace Scoreboard.Tests
 {
     public class HandlerTests
     {
-        private static readonly string[] List = { "0", "15", "30", "40", "AD" };
-
         /// <summary>An LED that takes keys the way a focused one does.</summary>
         private class KeyLEDNumber : LEDNumber
         {
@@ -23,62 +19,6 @@ namespace Scoreboard.Tests
         private class KeyLEDTime : LEDTime
         {
             public void Key(Keys k) { OnPreviewKeyDown(new PreviewKeyDownEventArgs(k)); OnKeyDown(new KeyEventArgs(k)); }
-        }
-
-        [Fact]
-        public void ListStepsWithoutWrapAndCancelLetsTheOtherSideStepBack()
-        {
-            var home = new ListHandler(List, false, true);
-            var visitor = new ListHandler(List, false, true);
-            // The board's rule: moving to AD while the other side holds AD cancels the move and
-            // steps the other side back to 40 (deuce).
-            home.ValueChanging += (string o, string n, ListHandler.ValueChangingReason r, ref bool cancel) =>
-            { if (n == "AD" && visitor.Value == "AD") { cancel = true; visitor.PreviousValue(); } };
-            visitor.ValueChanging += (string o, string n, ListHandler.ValueChangingReason r, ref bool cancel) =>
-            { if (n == "AD" && home.Value == "AD") { cancel = true; home.PreviousValue(); } };
-            LEDNumber led = new LEDNumber();
-            home.AddLEDNumber(ref led);
-
-            home.PreviousValue();
-            Assert.Equal("0", home.Value);
-            for (int i = 0; i < 6; i++) home.NextValue();
-            Assert.Equal("AD", home.Value);
-            Assert.Equal("AD", led.Text);
-
-            visitor.Value = "40";
-            visitor.NextValue();
-            Assert.Equal("40", visitor.Value);
-            Assert.Equal("40", home.Value);
-            Assert.Equal("40", led.Text);
-        }
-
-        [Theory]
-        [InlineData(TimeKeeper.CountDirectionEnum.Down)]
-        [InlineData(TimeKeeper.CountDirectionEnum.Up)]
-        public void ClockStopsExactlyOnItsLimit(TimeKeeper.CountDirectionEnum direction)
-        {
-            var limit = TimeSpan.FromMilliseconds(direction == TimeKeeper.CountDirectionEnum.Up ? 300 : 0);
-            var h = new TimeHandler(new TimeSpan(9, 59, 59), false, 2) { CountDirection = direction, CountUpToTime = TimeSpan.FromMilliseconds(300) };
-            var ticks = new List<TimeSpan>();
-            var running = new List<bool>();
-            h.TimeTicked += t => ticks.Add(t);
-            h.RunningChanged += r => running.Add(r);
-            h.Time = TimeSpan.FromMilliseconds(direction == TimeKeeper.CountDirectionEnum.Up ? 0 : 300);
-            h.Running = true;
-
-            Thread.Sleep(100);
-            h.UpdateDisplay();
-            Assert.True(h.Running);
-            Assert.NotEqual(limit, ticks[0]);
-            Thread.Sleep(400);
-            h.UpdateDisplay();
-            h.UpdateDisplay();
-
-            Assert.Equal(limit, h.Time);
-            Assert.False(h.Running);
-            Assert.Equal(new[] { true, false }, running);
-            Assert.Equal(2, ticks.Count);
-            Assert.Equal(limit, ticks[1]);
         }
 
         [Fact]

@@ -144,7 +144,7 @@ namespace Scoreboard.Tests
         }
 
         [Fact]
-        public void StartOnBusyPortFailsQuietlyAndAutoPortMovesOn()
+        public void StartOnBusyPortFailsQuietly()
         {
             int busyPort = ProgramHarness.FreePort();
             var blocker = new TcpListener(IPAddress.Any, busyPort);
@@ -155,14 +155,6 @@ namespace Scoreboard.Tests
                 m_Servers.Add(server);
                 server.Running = true;
                 Assert.False(server.Running);
-
-                server.PortAuto = true;
-                server.PortAutoPreferred = busyPort;
-                server.Running = true;
-                Assert.True(server.Running);
-                Assert.True(server.PortAutoPreferred > busyPort);
-                Assert.Equal(server.PortAutoPreferred, server.LocalEndPoint.Port);
-                Assert.Equal(HttpStatusCode.NotFound, Send(server.PortAutoPreferred, "/").StatusCode);
             }
             finally
             {

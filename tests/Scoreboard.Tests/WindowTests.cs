@@ -136,17 +136,6 @@ namespace Scoreboard.Tests
         }
 
         [Fact]
-        public void ClosingTheControlScreenAsksAsTheBoardDoesWithNoAsTheDefault()
-        {
-            ResetRegistry();
-            Start("bypass");
-            ShowControlScreen();
-            string prompt = WithModal(() => Controller.Close(), box => Press(box, Keys.Enter));
-            Assert.EndsWith("|Yes|No", prompt);
-            Assert.True(Controller.Visible && Board.Visible);
-        }
-
-        [Fact]
         public void AMissingHelpFileIsReportedInsteadOfOpened()
         {
             ResetRegistry();
