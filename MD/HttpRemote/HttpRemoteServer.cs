@@ -239,7 +239,7 @@ namespace MD.HttpRemote
 
         private bool Authorized(HttpListenerRequest request)
         {
-            if (string.IsNullOrEmpty(BasicAuthUsername)) return true;
+            if (string.IsNullOrEmpty(BasicAuthUsername) && string.IsNullOrEmpty(BasicAuthPassword)) return true;
             string header = request.Headers["Authorization"];
             if (header == null || !header.StartsWith("Basic ", StringComparison.OrdinalIgnoreCase)) return false;
             try

@@ -141,6 +141,11 @@ namespace Scoreboard.Tests
             Assert.Contains("realm=\"Board\"", refused.Headers.WwwAuthenticate.ToString());
             Assert.Equal(HttpStatusCode.Unauthorized, Send(port, "/", null, "ref", "wrong").StatusCode);
             Assert.Equal("page", Text(Send(port, "/", null, "ref", "secret")));
+
+            // A password with no user name is asked for too.
+            server.BasicAuthUsername = "";
+            Assert.Equal(HttpStatusCode.Unauthorized, Send(port, "/").StatusCode);
+            Assert.Equal("page", Text(Send(port, "/", null, "", "secret")));
         }
 
         [Fact]
