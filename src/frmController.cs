@@ -25,8 +25,12 @@ namespace Tennis_Scoreboard_Pro
         private static frmScoreboard Board => My.MyProject.Forms.frmScoreboard;
 
         // KeyPreview sends every key to the board's own key handlers first, so the shortcuts work
-        // here as on the board, whichever control has the focus.
-        private void frmController_KeyDown(object sender, KeyEventArgs e) => Board.frmScoreboard_KeyDown(sender, e);
+        // here as on the board, whichever control has the focus, but for keys typed into the
+        // match-time boxes, which edit them (Delete is not Visitor +1 there).
+        private void frmController_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (!tsMatchTime.ContainsFocus) Board.frmScoreboard_KeyDown(sender, e);
+        }
 
         private void frmController_KeyUp(object sender, KeyEventArgs e) => Board.frmScoreboard_KeyUp(sender, e);
 

@@ -133,6 +133,12 @@ namespace Scoreboard.Tests
             });
             Assert.EndsWith("in use: Control Screen.", notice);
 
+            // Keys typed into a match-time box edit it: Delete there is no Visitor point.
+            var minutes = screen.tsMatchTime.Controls.OfType<NumericUpDown>().ElementAt(1);
+            minutes.Focus();
+            Press(minutes.Controls.OfType<TextBox>().First(), Keys.Delete);
+            Assert.Equal(("15", "0"), (board.lednScoreHome.Text, board.lednScoreVisitor.Text));
+
             // Enter takes the default answer, No.
             string prompt = WithModal(() => screen.Close(), box => Press(box, Keys.Enter));
             Assert.EndsWith("|Yes|No", prompt);
