@@ -184,7 +184,12 @@ namespace MD.Handlers
             string text = KeyEntry.Text(e);
             int step = KeyEntry.Step(e);
             if (step != 0)
-                SetTime(TimeSpan.FromTicks((Time.Ticks / Unit + step) * Unit), TimeChangedReason.UserEntry);
+            {
+                // A step ends an entry, and starts from the unit shown (counting down rounds up).
+                m_Entry.Reset();
+                long ticks = Time.Ticks, shown = m_Direction == TimeKeeper.CountDirectionEnum.Down ? (ticks + Unit - 1) / Unit : ticks / Unit;
+                SetTime(TimeSpan.FromTicks((shown + step) * Unit), TimeChangedReason.UserEntry);
+            }
             else if (text != null)
             {
                 string entry = m_Entry.Add(text);

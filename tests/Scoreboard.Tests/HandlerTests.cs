@@ -50,6 +50,19 @@ namespace Scoreboard.Tests
             led.Key(Keys.D1); led.Key(Keys.NumPad2);
             Assert.Equal("12", led.Text);
             Assert.Equal("0", sets.Value);
+            // The clear key and the steps end an entry: the next digit starts a new one.
+            led.Key(Keys.Return); led.Key(Keys.D1); led.Key(Keys.Up); led.Key(Keys.D5);
+            Assert.Equal("5", led.Text);
+            led.Key(Keys.Return); led.Key(Keys.D1); led.Key(Keys.Back); led.Key(Keys.D2);
+            Assert.Equal("2", led.Text);
+            var points = new ListHandler(new[] { "0", "15", "30", "40", "AD" }, false, true) { ClearKey = Keys.Back };
+            var pled = new KeyLEDNumber();
+            LEDNumber pointsLed = pled;
+            points.AddLEDNumber(ref pointsLed);
+            pled.Key(Keys.D4); pled.Key(Keys.Back); pled.Key(Keys.D0);
+            Assert.Equal("0", points.Value);
+            pled.Key(Keys.D1); pled.Key(Keys.Up); pled.Key(Keys.D5);
+            Assert.Equal("30", points.Value);
 
             var match = new TimeHandler(new TimeSpan(9, 59, 59), false, 2) { TimeMode = TimeHandler.TimeModeEnum.HoursMinutes };
             var reasons = new List<TimeHandler.TimeChangedReason>();
@@ -61,9 +74,16 @@ namespace Scoreboard.Tests
             Assert.Equal(new TimeSpan(1, 23, 0), match.Time);
             Assert.Equal("1:23", tled.Text);
             Assert.Equal(TimeHandler.TimeChangedReason.UserEntry, reasons[2]);
+            // A step ends the entry too, and steps from the minute shown, which counting down rounds up.
+            tled.Key(Keys.Up); tled.Key(Keys.D5);
+            Assert.Equal("0:05", tled.Text);
+            match.Time = new TimeSpan(1, 22, 40);
+            Assert.Equal("1:23", tled.Text);
+            tled.Key(Keys.Up);
+            Assert.Equal("1:24", tled.Text);
             match.AllowUserEntry = false;
             tled.Key(Keys.Down);
-            Assert.Equal(new TimeSpan(1, 23, 0), match.Time);
+            Assert.Equal(new TimeSpan(1, 24, 0), match.Time);
         }
 
         [Fact]
