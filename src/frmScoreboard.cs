@@ -15,11 +15,12 @@ namespace Tennis_Scoreboard_Pro
 	internal partial class frmScoreboard : Form
 	{
         /// <summary>
-        /// The window state object may not exist yet, so it is only saved when present.
+        /// The window state object may not exist yet, so it is only saved when present, and when
+        /// the option to save it is on.
         /// </summary>
         private void frmScoreboard_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (m_oWindowState != null)
+            if (m_oWindowState != null && modScoreboard.SaveWindowState())
             {
                 m_oWindowState.Save();
             }

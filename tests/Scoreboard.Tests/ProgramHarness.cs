@@ -81,6 +81,13 @@ namespace Scoreboard.Tests
             Pump();
         }
 
+        /// <summary>The board's bounds saved in the registry (nulls when none are).</summary>
+        internal static object[] SavedBounds()
+        {
+            using (var key = Registry.CurrentUser.OpenSubKey(@"Software\" + ProgramName + @"\Scoreboard"))
+                return new[] { "Left", "Top", "Width", "Height" }.Select(n => key?.GetValue(n)).ToArray();
+        }
+
         internal static int FreePort()
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);

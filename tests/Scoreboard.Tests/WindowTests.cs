@@ -121,8 +121,7 @@ namespace Scoreboard.Tests
             Pump();
             Assert.True(board.IsDisposed);
             Assert.Empty(Application.OpenForms);
-            using (var key = Registry.CurrentUser.OpenSubKey(@"Software\" + ProgramName + @"\Scoreboard"))
-                Assert.Equal(new object[] { 100, 80, 700, 450 }, new[] { "Left", "Top", "Width", "Height" }.Select(n => key.GetValue(n)));
+            Assert.Equal(new object[] { 100, 80, 700, 450 }, SavedBounds());
         }
 
         [Fact]
@@ -132,7 +131,13 @@ namespace Scoreboard.Tests
             using (var key = Registry.CurrentUser.CreateSubKey(@"Software\" + ProgramName + @"\Scoreboard"))
                 foreach (var (name, value) in new[] { ("Left", 100), ("Top", 80), ("Width", 700), ("Height", 450), ("WindowState", 0) })
                     key.SetValue(name, value);
-            Assert.NotEqual(Saved, Start("bypass").Bounds);
+            var board = Start("bypass");
+            Assert.NotEqual(Saved, board.Bounds);
+            // Nor is the layout saved at closing: the one saved before stays.
+            board.Bounds = new Rectangle(50, 40, 600, 400);
+            WithModal(() => board.Close(), box => Click(box, "Yes"));
+            Pump();
+            Assert.Equal(new object[] { 100, 80, 700, 450 }, SavedBounds());
         }
 
         [Fact]
