@@ -35,15 +35,17 @@ namespace Tennis_Scoreboard_Pro
         private void frmController_KeyUp(object sender, KeyEventArgs e) => Board.frmScoreboard_KeyUp(sender, e);
 
         /// <summary>
-        /// Closing asks as closing the board does. A close started by Application.Exit is left
-        /// alone: the board asks nothing then, and it may already be disposed (Mono disposes the
-        /// forms one by one), so reaching its default instance would build a new board.
+        /// Closing closes the board instead, which asks and, on Yes, saves its window state and
+        /// ends the program (Mono's Application.Exit disposes the other forms without their
+        /// FormClosed). A close started by Application.Exit is left alone: the board may already
+        /// be disposed then, so reaching its default instance would build a new board.
         /// </summary>
         private void frmController_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (e.CloseReason != CloseReason.ApplicationExitCall)
             {
-                Board.CloseScoreboard(ref e);
+                e.Cancel = true;
+                Board.Close();
             }
         }
 

@@ -143,6 +143,13 @@ namespace Scoreboard.Tests
             string prompt = WithModal(() => screen.Close(), box => Press(box, Keys.Enter));
             Assert.EndsWith("|Yes|No", prompt);
             Assert.True(screen.Visible && !screen.IsDisposed && board.Visible);
+
+            // Yes ends the program as closing the board does, saving the board's window state.
+            board.Bounds = new Rectangle(100, 80, 700, 450);
+            WithModal(() => screen.Close(), box => Click(box, "Yes"));
+            Pump();
+            Assert.True(board.IsDisposed && screen.IsDisposed);
+            Assert.Equal(new object[] { 100, 80, 700, 450 }, SavedBounds());
         }
 
         private static string Served(frmScoreboard board) =>
