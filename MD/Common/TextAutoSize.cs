@@ -4,7 +4,10 @@ using System.Windows.Forms;
 
 namespace MD.Common
 {
-    /// <summary>Fits the font of a group of labels to their sizes; the group shares the smallest fitting size.</summary>
+    /// <summary>
+    /// Fits the font of a group of labels to their sizes; the group shares the smallest fitting size.
+    /// It fits them when made and whenever a text changes; RefreshFont fits them after a resize.
+    /// </summary>
     public class TextAutoSize
     {
         private readonly bool m_WordWrap;
@@ -15,6 +18,8 @@ namespace MD.Common
         {
             m_WordWrap = wordWrap;
             m_Labels = labels;
+            foreach (var l in labels) l.TextChanged += (s, e) => RefreshFont();
+            RefreshFont();
         }
 
         public void RefreshFont()

@@ -41,7 +41,7 @@ namespace Scoreboard.Tests
                 PickColor(o.csFormBackground, Color.Navy);
                 PickColor(o.csSets, Color.Red);
                 o.udSelectedThickness.Value = 3;
-                o.tsPlayerNameHome1.Text = "Ann Lee";
+                o.tsPlayerNameHome1.Text = "Annabel Lee-Montgomery Fitzwilliam";
                 o.tsPlayerNameVisitor2.Text = "Bea Cruz";
                 o.ssHorn.Sound = whistle;
                 o.ssEndOfTimeout.Sound = bell;
@@ -62,7 +62,10 @@ namespace Scoreboard.Tests
 
             void Check(frmScoreboard board)
             {
-                Assert.Equal(new[] { "Ann Lee", "Bea Cruz", "Final", "v" }, new[] { board.lblTeamNameHome1.Text, board.lblTeamNameVisitor2.Text, board.lblTitle.Text, board.lblVs.Text });
+                Assert.Equal(new[] { "Annabel Lee-Montgomery Fitzwilliam", "Bea Cruz", "Final", "v" }, new[] { board.lblTeamNameHome1.Text, board.lblTeamNameVisitor2.Text, board.lblTitle.Text, board.lblVs.Text });
+                // The names' font is fitted to the new names.
+                Label home1 = board.lblTeamNameHome1;
+                Assert.True(TextRenderer.MeasureText(home1.Text, home1.Font, Size.Empty, TextFormatFlags.NoPadding).Width <= home1.ClientSize.Width);
                 Assert.Equal(new[] { Color.Navy.ToArgb(), Color.Red.ToArgb() }, new[] { board.BackColor.ToArgb(), board.lednSetsHome1.ForeColor.ToArgb() });
                 Assert.Equal(3, board.MyHighlight.Thickness);
                 Assert.Equal(new[] { whistle, bell }, new[] { "psHorn", "psEndOfTimeOutHorn" }.Select(n => Private<MD.Common.PlaySound>(board, n).SoundLocation));
