@@ -88,10 +88,13 @@ namespace Scoreboard.Tests
             var board = Start("bypass");
             int ledWidth = board.lednScoreHome.Width;
             float titleSize = board.lblTitle.Font.Size;
+            int digitSize = board.ledtMatchTime.FontSize;
             board.Size = new Size(board.Width * 3 / 2, board.Height * 3 / 2);
             Pump();
             Assert.InRange(board.lednScoreHome.Width, ledWidth * 1.4, ledWidth * 1.6);
             Assert.InRange(board.lblTitle.Font.Size, titleSize * 1.3, titleSize * 1.8);
+            // So do the digits drawn with a font (digit type Font).
+            Assert.InRange(board.ledtMatchTime.FontSize, digitSize * 1.3, digitSize * 1.6);
 
             board.Bounds = Saved;
             Press(board, Keys.F11);
