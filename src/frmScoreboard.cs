@@ -441,8 +441,8 @@ namespace Tennis_Scoreboard_Pro
 
         /// <summary>
         /// Does nothing outside match-time mode. A down-counting clock returns to the configured
-        /// MatchLength and an up-counting clock returns to zero. The running state is left as it
-        /// is.
+        /// MatchLength and an up-counting clock returns to zero. Like any change of the time, it
+        /// stops the clock (hMatchTime_TimeChanged).
         /// </summary>
         internal void MatchTimeReset()
         {
