@@ -81,9 +81,10 @@ namespace MD.Handlers
             if (!m_Enabled || !m_AllowUserEntry) return;
             string text = KeyEntry.Text(e);
             int step = KeyEntry.Step(e);
+            bool clear = e.KeyCode == ClearKey && ClearKey != Keys.None;
             // The clear key and the steps end an entry, so the next digit starts a new one.
-            if (e.KeyCode == ClearKey && ClearKey != Keys.None || step != 0) m_Entry.Reset();
-            if (e.KeyCode == ClearKey && ClearKey != Keys.None)
+            if (clear || step != 0) m_Entry.Reset();
+            if (clear)
                 Change(m_AllowBlank ? -1 : 0, ValueChangingReason.UserEntry);
             else if (step > 0) NextValue();
             else if (step < 0) PreviousValue();

@@ -148,10 +148,14 @@ namespace MD.Handlers
         /// <summary>The unit of the last part: a minute for HoursMinutes, otherwise a second.</summary>
         private long Unit => TimeMode == TimeModeEnum.HoursMinutes ? TimeSpan.TicksPerMinute : TimeSpan.TicksPerSecond;
 
-        /// <summary>The time as LED text, e.g. "9:23"; counting down rounds up so 0:00 shows only at zero.</summary>
+        /// <summary>The time in the units shown; counting down rounds up so 0:00 shows only at zero.</summary>
+        private long ShownUnits(TimeSpan time) =>
+            m_Direction == TimeKeeper.CountDirectionEnum.Down ? (time.Ticks + Unit - 1) / Unit : time.Ticks / Unit;
+
+        /// <summary>The time as LED text, e.g. "9:23".</summary>
         private string Format(TimeSpan time)
         {
-            long v = m_Direction == TimeKeeper.CountDirectionEnum.Down ? (time.Ticks + Unit - 1) / Unit : time.Ticks / Unit;
+            long v = ShownUnits(time);
             var parts = new string[m_Parts];
             for (int i = m_Parts - 1; i > 0; i--, v /= 60) parts[i] = (v % 60).ToString("00");
             parts[0] = v.ToString(m_LeadingZero ? "00" : "0");
@@ -185,10 +189,9 @@ namespace MD.Handlers
             int step = KeyEntry.Step(e);
             if (step != 0)
             {
-                // A step ends an entry, and starts from the unit shown (counting down rounds up).
+                // A step ends an entry, and starts from the unit shown.
                 m_Entry.Reset();
-                long ticks = Time.Ticks, shown = m_Direction == TimeKeeper.CountDirectionEnum.Down ? (ticks + Unit - 1) / Unit : ticks / Unit;
-                SetTime(TimeSpan.FromTicks((shown + step) * Unit), TimeChangedReason.UserEntry);
+                SetTime(TimeSpan.FromTicks((ShownUnits(Time) + step) * Unit), TimeChangedReason.UserEntry);
             }
             else if (text != null)
             {
