@@ -17,17 +17,15 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = HighlightNothing_Enter;
-			PreviewKeyDownEventHandler eventos2 = ArrowKeys_PreviewKeyDown;
 			if (_ShapeContainer1 != null) {
-				_ShapeContainer1.Enter -= eventos;
-				_ShapeContainer1.PreviewKeyDown -= eventos2;
+				_ShapeContainer1.Enter -= HighlightNothing_Enter;
+				_ShapeContainer1.PreviewKeyDown -= ArrowKeys_PreviewKeyDown;
 			}
 
 			_ShapeContainer1 = value;
 			if (_ShapeContainer1 != null) {
-				_ShapeContainer1.Enter += eventos;
-				_ShapeContainer1.PreviewKeyDown += eventos2;
+				_ShapeContainer1.Enter += HighlightNothing_Enter;
+				_ShapeContainer1.PreviewKeyDown += ArrowKeys_PreviewKeyDown;
 			}
 		}
 	}
@@ -38,14 +36,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = HighlightNothing_Enter;
 			if (_ledtTimeOfDay != null) {
-				_ledtTimeOfDay.Enter -= eventos;
+				_ledtTimeOfDay.Enter -= HighlightNothing_Enter;
 			}
 
 			_ledtTimeOfDay = value;
 			if (_ledtTimeOfDay != null) {
-				_ledtTimeOfDay.Enter += eventos;
+				_ledtTimeOfDay.Enter += HighlightNothing_Enter;
 			}
 		}
 	}
@@ -56,14 +53,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = HighlightElement_Enter;
 			if (_lednScoreHome != null) {
-				_lednScoreHome.Enter -= eventos;
+				_lednScoreHome.Enter -= HighlightElement_Enter;
 			}
 
 			_lednScoreHome = value;
 			if (_lednScoreHome != null) {
-				_lednScoreHome.Enter += eventos;
+				_lednScoreHome.Enter += HighlightElement_Enter;
 			}
 		}
 	}
@@ -74,14 +70,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = HighlightElement_Enter;
 			if (_lednScoreVisitor != null) {
-				_lednScoreVisitor.Enter -= eventos;
+				_lednScoreVisitor.Enter -= HighlightElement_Enter;
 			}
 
 			_lednScoreVisitor = value;
 			if (_lednScoreVisitor != null) {
-				_lednScoreVisitor.Enter += eventos;
+				_lednScoreVisitor.Enter += HighlightElement_Enter;
 			}
 		}
 	}
@@ -122,14 +117,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = lblServe_Click;
 			if (_lblServe != null) {
-				_lblServe.Click -= eventos;
+				_lblServe.Click -= lblServe_Click;
 			}
 
 			_lblServe = value;
 			if (_lblServe != null) {
-				_lblServe.Click += eventos;
+				_lblServe.Click += lblServe_Click;
 			}
 		}
 	}
@@ -150,20 +144,17 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = shpServeHome1_Click;
-			EventHandler eventos2 = HighlightNothing_Enter;
-			PreviewKeyDownEventHandler eventos3 = ArrowKeys_PreviewKeyDown;
 			if (_shpServeHome1 != null) {
-				_shpServeHome1.Click -= eventos;
-				_shpServeHome1.Enter -= eventos2;
-				_shpServeHome1.PreviewKeyDown -= eventos3;
+				_shpServeHome1.Click -= shpServeHome1_Click;
+				_shpServeHome1.Enter -= HighlightNothing_Enter;
+				_shpServeHome1.PreviewKeyDown -= ArrowKeys_PreviewKeyDown;
 			}
 
 			_shpServeHome1 = value;
 			if (_shpServeHome1 != null) {
-				_shpServeHome1.Click += eventos;
-				_shpServeHome1.Enter += eventos2;
-				_shpServeHome1.PreviewKeyDown += eventos3;
+				_shpServeHome1.Click += shpServeHome1_Click;
+				_shpServeHome1.Enter += HighlightNothing_Enter;
+				_shpServeHome1.PreviewKeyDown += ArrowKeys_PreviewKeyDown;
 			}
 		}
 	}
@@ -174,20 +165,17 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = shpServeHome2_Click;
-			EventHandler eventos2 = HighlightNothing_Enter;
-			PreviewKeyDownEventHandler eventos3 = ArrowKeys_PreviewKeyDown;
 			if (_shpServeHome2 != null) {
-				_shpServeHome2.Click -= eventos;
-				_shpServeHome2.Enter -= eventos2;
-				_shpServeHome2.PreviewKeyDown -= eventos3;
+				_shpServeHome2.Click -= shpServeHome2_Click;
+				_shpServeHome2.Enter -= HighlightNothing_Enter;
+				_shpServeHome2.PreviewKeyDown -= ArrowKeys_PreviewKeyDown;
 			}
 
 			_shpServeHome2 = value;
 			if (_shpServeHome2 != null) {
-				_shpServeHome2.Click += eventos;
-				_shpServeHome2.Enter += eventos2;
-				_shpServeHome2.PreviewKeyDown += eventos3;
+				_shpServeHome2.Click += shpServeHome2_Click;
+				_shpServeHome2.Enter += HighlightNothing_Enter;
+				_shpServeHome2.PreviewKeyDown += ArrowKeys_PreviewKeyDown;
 			}
 		}
 	}
@@ -208,14 +196,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = tmrClocks_Tick;
 			if (_tmrClocks != null) {
-				_tmrClocks.Tick -= eventos;
+				_tmrClocks.Tick -= tmrClocks_Tick;
 			}
 
 			_tmrClocks = value;
 			if (_tmrClocks != null) {
-				_tmrClocks.Tick += eventos;
+				_tmrClocks.Tick += tmrClocks_Tick;
 			}
 		}
 	}
@@ -226,14 +213,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = tmrReg_Tick;
 			if (_tmrReg != null) {
-				_tmrReg.Tick -= eventos;
+				_tmrReg.Tick -= tmrReg_Tick;
 			}
 
 			_tmrReg = value;
 			if (_tmrReg != null) {
-				_tmrReg.Tick += eventos;
+				_tmrReg.Tick += tmrReg_Tick;
 			}
 		}
 	}
@@ -254,14 +240,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = HighlightElement_Enter;
 			if (_lednSetsHome1 != null) {
-				_lednSetsHome1.Enter -= eventos;
+				_lednSetsHome1.Enter -= HighlightElement_Enter;
 			}
 
 			_lednSetsHome1 = value;
 			if (_lednSetsHome1 != null) {
-				_lednSetsHome1.Enter += eventos;
+				_lednSetsHome1.Enter += HighlightElement_Enter;
 			}
 		}
 	}
@@ -282,14 +267,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = HighlightElement_Enter;
 			if (_ledtMatchTime != null) {
-				_ledtMatchTime.Enter -= eventos;
+				_ledtMatchTime.Enter -= HighlightElement_Enter;
 			}
 
 			_ledtMatchTime = value;
 			if (_ledtMatchTime != null) {
-				_ledtMatchTime.Enter += eventos;
+				_ledtMatchTime.Enter += HighlightElement_Enter;
 			}
 		}
 	}
@@ -300,20 +284,17 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = shpServeVisitor1_Click;
-			EventHandler eventos2 = HighlightNothing_Enter;
-			PreviewKeyDownEventHandler eventos3 = ArrowKeys_PreviewKeyDown;
 			if (_shpServeVisitor1 != null) {
-				_shpServeVisitor1.Click -= eventos;
-				_shpServeVisitor1.Enter -= eventos2;
-				_shpServeVisitor1.PreviewKeyDown -= eventos3;
+				_shpServeVisitor1.Click -= shpServeVisitor1_Click;
+				_shpServeVisitor1.Enter -= HighlightNothing_Enter;
+				_shpServeVisitor1.PreviewKeyDown -= ArrowKeys_PreviewKeyDown;
 			}
 
 			_shpServeVisitor1 = value;
 			if (_shpServeVisitor1 != null) {
-				_shpServeVisitor1.Click += eventos;
-				_shpServeVisitor1.Enter += eventos2;
-				_shpServeVisitor1.PreviewKeyDown += eventos3;
+				_shpServeVisitor1.Click += shpServeVisitor1_Click;
+				_shpServeVisitor1.Enter += HighlightNothing_Enter;
+				_shpServeVisitor1.PreviewKeyDown += ArrowKeys_PreviewKeyDown;
 			}
 		}
 	}
@@ -324,20 +305,17 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = shpServeVisitor2_Click;
-			EventHandler eventos2 = HighlightNothing_Enter;
-			PreviewKeyDownEventHandler eventos3 = ArrowKeys_PreviewKeyDown;
 			if (_shpServeVisitor2 != null) {
-				_shpServeVisitor2.Click -= eventos;
-				_shpServeVisitor2.Enter -= eventos2;
-				_shpServeVisitor2.PreviewKeyDown -= eventos3;
+				_shpServeVisitor2.Click -= shpServeVisitor2_Click;
+				_shpServeVisitor2.Enter -= HighlightNothing_Enter;
+				_shpServeVisitor2.PreviewKeyDown -= ArrowKeys_PreviewKeyDown;
 			}
 
 			_shpServeVisitor2 = value;
 			if (_shpServeVisitor2 != null) {
-				_shpServeVisitor2.Click += eventos;
-				_shpServeVisitor2.Enter += eventos2;
-				_shpServeVisitor2.PreviewKeyDown += eventos3;
+				_shpServeVisitor2.Click += shpServeVisitor2_Click;
+				_shpServeVisitor2.Enter += HighlightNothing_Enter;
+				_shpServeVisitor2.PreviewKeyDown += ArrowKeys_PreviewKeyDown;
 			}
 		}
 	}
@@ -368,14 +346,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = HighlightElement_Enter;
 			if (_lednSetsHome2 != null) {
-				_lednSetsHome2.Enter -= eventos;
+				_lednSetsHome2.Enter -= HighlightElement_Enter;
 			}
 
 			_lednSetsHome2 = value;
 			if (_lednSetsHome2 != null) {
-				_lednSetsHome2.Enter += eventos;
+				_lednSetsHome2.Enter += HighlightElement_Enter;
 			}
 		}
 	}
@@ -386,14 +363,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = HighlightElement_Enter;
 			if (_lednSetsHome3 != null) {
-				_lednSetsHome3.Enter -= eventos;
+				_lednSetsHome3.Enter -= HighlightElement_Enter;
 			}
 
 			_lednSetsHome3 = value;
 			if (_lednSetsHome3 != null) {
-				_lednSetsHome3.Enter += eventos;
+				_lednSetsHome3.Enter += HighlightElement_Enter;
 			}
 		}
 	}
@@ -404,14 +380,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = HighlightElement_Enter;
 			if (_lednSetsHome4 != null) {
-				_lednSetsHome4.Enter -= eventos;
+				_lednSetsHome4.Enter -= HighlightElement_Enter;
 			}
 
 			_lednSetsHome4 = value;
 			if (_lednSetsHome4 != null) {
-				_lednSetsHome4.Enter += eventos;
+				_lednSetsHome4.Enter += HighlightElement_Enter;
 			}
 		}
 	}
@@ -422,14 +397,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = HighlightElement_Enter;
 			if (_lednSetsHome5 != null) {
-				_lednSetsHome5.Enter -= eventos;
+				_lednSetsHome5.Enter -= HighlightElement_Enter;
 			}
 
 			_lednSetsHome5 = value;
 			if (_lednSetsHome5 != null) {
-				_lednSetsHome5.Enter += eventos;
+				_lednSetsHome5.Enter += HighlightElement_Enter;
 			}
 		}
 	}
@@ -440,14 +414,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = HighlightElement_Enter;
 			if (_lednSetsVisitor5 != null) {
-				_lednSetsVisitor5.Enter -= eventos;
+				_lednSetsVisitor5.Enter -= HighlightElement_Enter;
 			}
 
 			_lednSetsVisitor5 = value;
 			if (_lednSetsVisitor5 != null) {
-				_lednSetsVisitor5.Enter += eventos;
+				_lednSetsVisitor5.Enter += HighlightElement_Enter;
 			}
 		}
 	}
@@ -458,14 +431,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = HighlightElement_Enter;
 			if (_lednSetsVisitor4 != null) {
-				_lednSetsVisitor4.Enter -= eventos;
+				_lednSetsVisitor4.Enter -= HighlightElement_Enter;
 			}
 
 			_lednSetsVisitor4 = value;
 			if (_lednSetsVisitor4 != null) {
-				_lednSetsVisitor4.Enter += eventos;
+				_lednSetsVisitor4.Enter += HighlightElement_Enter;
 			}
 		}
 	}
@@ -476,14 +448,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = HighlightElement_Enter;
 			if (_lednSetsVisitor3 != null) {
-				_lednSetsVisitor3.Enter -= eventos;
+				_lednSetsVisitor3.Enter -= HighlightElement_Enter;
 			}
 
 			_lednSetsVisitor3 = value;
 			if (_lednSetsVisitor3 != null) {
-				_lednSetsVisitor3.Enter += eventos;
+				_lednSetsVisitor3.Enter += HighlightElement_Enter;
 			}
 		}
 	}
@@ -494,14 +465,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = HighlightElement_Enter;
 			if (_lednSetsVisitor2 != null) {
-				_lednSetsVisitor2.Enter -= eventos;
+				_lednSetsVisitor2.Enter -= HighlightElement_Enter;
 			}
 
 			_lednSetsVisitor2 = value;
 			if (_lednSetsVisitor2 != null) {
-				_lednSetsVisitor2.Enter += eventos;
+				_lednSetsVisitor2.Enter += HighlightElement_Enter;
 			}
 		}
 	}
@@ -512,14 +482,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			EventHandler eventos = HighlightElement_Enter;
 			if (_lednSetsVisitor1 != null) {
-				_lednSetsVisitor1.Enter -= eventos;
+				_lednSetsVisitor1.Enter -= HighlightElement_Enter;
 			}
 
 			_lednSetsVisitor1 = value;
 			if (_lednSetsVisitor1 != null) {
-				_lednSetsVisitor1.Enter += eventos;
+				_lednSetsVisitor1.Enter += HighlightElement_Enter;
 			}
 		}
 	}
@@ -670,14 +639,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			ListHandler.ValueChangingEventHandler eventos = hScoreNormalH_ValueChanging;
 			if (_hScoreNormalH != null) {
-				_hScoreNormalH.ValueChanging -= eventos;
+				_hScoreNormalH.ValueChanging -= hScoreNormalH_ValueChanging;
 			}
 
 			_hScoreNormalH = value;
 			if (_hScoreNormalH != null) {
-				_hScoreNormalH.ValueChanging += eventos;
+				_hScoreNormalH.ValueChanging += hScoreNormalH_ValueChanging;
 			}
 		}
 	}
@@ -688,14 +656,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			ListHandler.ValueChangingEventHandler eventos = hScoreNormalV_ValueChanging;
 			if (_hScoreNormalV != null) {
-				_hScoreNormalV.ValueChanging -= eventos;
+				_hScoreNormalV.ValueChanging -= hScoreNormalV_ValueChanging;
 			}
 
 			_hScoreNormalV = value;
 			if (_hScoreNormalV != null) {
-				_hScoreNormalV.ValueChanging += eventos;
+				_hScoreNormalV.ValueChanging += hScoreNormalV_ValueChanging;
 			}
 		}
 	}
@@ -826,20 +793,17 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			TimeHandler.TimeTickedEventHandler eventos = hMatchTime_TimeTicked;
-			TimeHandler.TimeChangedEventHandler eventos2 = hMatchTime_TimeChanged;
-			TimeHandler.RunningChangedEventHandler eventos3 = hMatchTime_RunningChanged;
 			if (_hMatchTime != null) {
-				_hMatchTime.TimeTicked -= eventos;
-				_hMatchTime.TimeChanged -= eventos2;
-				_hMatchTime.RunningChanged -= eventos3;
+				_hMatchTime.TimeTicked -= hMatchTime_TimeTicked;
+				_hMatchTime.TimeChanged -= hMatchTime_TimeChanged;
+				_hMatchTime.RunningChanged -= hMatchTime_RunningChanged;
 			}
 
 			_hMatchTime = value;
 			if (_hMatchTime != null) {
-				_hMatchTime.TimeTicked += eventos;
-				_hMatchTime.TimeChanged += eventos2;
-				_hMatchTime.RunningChanged += eventos3;
+				_hMatchTime.TimeTicked += hMatchTime_TimeTicked;
+				_hMatchTime.TimeChanged += hMatchTime_TimeChanged;
+				_hMatchTime.RunningChanged += hMatchTime_RunningChanged;
 			}
 		}
 	}
@@ -850,14 +814,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			TimeHandler.TimeTickedEventHandler eventos = hTimeOutTime_TimeTicked;
 			if (_hTimeOutTime != null) {
-				_hTimeOutTime.TimeTicked -= eventos;
+				_hTimeOutTime.TimeTicked -= hTimeOutTime_TimeTicked;
 			}
 
 			_hTimeOutTime = value;
 			if (_hTimeOutTime != null) {
-				_hTimeOutTime.TimeTicked += eventos;
+				_hTimeOutTime.TimeTicked += hTimeOutTime_TimeTicked;
 			}
 		}
 	}
@@ -868,14 +831,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			RemoteNumber.ChangeNumberEventHandler eventos = m_oPointsHRemote_ChangeNumber;
 			if (_m_oPointsHRemote != null) {
-				_m_oPointsHRemote.ChangeNumber -= eventos;
+				_m_oPointsHRemote.ChangeNumber -= m_oPointsHRemote_ChangeNumber;
 			}
 
 			_m_oPointsHRemote = value;
 			if (_m_oPointsHRemote != null) {
-				_m_oPointsHRemote.ChangeNumber += eventos;
+				_m_oPointsHRemote.ChangeNumber += m_oPointsHRemote_ChangeNumber;
 			}
 		}
 	}
@@ -886,14 +848,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			RemoteNumber.ChangeNumberEventHandler eventos = m_oPointsVRemote_ChangeNumber;
 			if (_m_oPointsVRemote != null) {
-				_m_oPointsVRemote.ChangeNumber -= eventos;
+				_m_oPointsVRemote.ChangeNumber -= m_oPointsVRemote_ChangeNumber;
 			}
 
 			_m_oPointsVRemote = value;
 			if (_m_oPointsVRemote != null) {
-				_m_oPointsVRemote.ChangeNumber += eventos;
+				_m_oPointsVRemote.ChangeNumber += m_oPointsVRemote_ChangeNumber;
 			}
 		}
 	}
@@ -904,14 +865,13 @@ internal partial class frmScoreboard : Form
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		set {
-			RemoteButton.ClickEventHandler eventos = m_oTieBreakToggleRemote_Click;
 			if (_m_oTieBreakToggleRemote != null) {
-				_m_oTieBreakToggleRemote.Click -= eventos;
+				_m_oTieBreakToggleRemote.Click -= m_oTieBreakToggleRemote_Click;
 			}
 
 			_m_oTieBreakToggleRemote = value;
 			if (_m_oTieBreakToggleRemote != null) {
-				_m_oTieBreakToggleRemote.Click += eventos;
+				_m_oTieBreakToggleRemote.Click += m_oTieBreakToggleRemote_Click;
 			}
 		}
 	}

@@ -45,15 +45,14 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                RemoteButton.ClickEventHandler obj = m_oBuzzerToggleRemote_Click;
                 if (_m_oBuzzerToggleRemote != null)
                 {
-                    _m_oBuzzerToggleRemote.Click -= obj;
+                    _m_oBuzzerToggleRemote.Click -= m_oBuzzerToggleRemote_Click;
                 }
                 _m_oBuzzerToggleRemote = value;
                 if (_m_oBuzzerToggleRemote != null)
                 {
-                    _m_oBuzzerToggleRemote.Click += obj;
+                    _m_oBuzzerToggleRemote.Click += m_oBuzzerToggleRemote_Click;
                 }
             }
         }
@@ -67,15 +66,14 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                RemoteButton.ClickEventHandler obj = m_oHornToggleRemote_Click;
                 if (_m_oHornToggleRemote != null)
                 {
-                    _m_oHornToggleRemote.Click -= obj;
+                    _m_oHornToggleRemote.Click -= m_oHornToggleRemote_Click;
                 }
                 _m_oHornToggleRemote = value;
                 if (_m_oHornToggleRemote != null)
                 {
-                    _m_oHornToggleRemote.Click += obj;
+                    _m_oHornToggleRemote.Click += m_oHornToggleRemote_Click;
                 }
             }
         }
@@ -89,15 +87,14 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                RemoteButton.ClickEventHandler obj = m_oNewGameRemote_Click;
                 if (_m_oNewGameRemote != null)
                 {
-                    _m_oNewGameRemote.Click -= obj;
+                    _m_oNewGameRemote.Click -= m_oNewGameRemote_Click;
                 }
                 _m_oNewGameRemote = value;
                 if (_m_oNewGameRemote != null)
                 {
-                    _m_oNewGameRemote.Click += obj;
+                    _m_oNewGameRemote.Click += m_oNewGameRemote_Click;
                 }
             }
         }
@@ -111,15 +108,14 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                RemoteButton.ClickEventHandler obj = m_oNewMatchRemote_Click;
                 if (_m_oNewMatchRemote != null)
                 {
-                    _m_oNewMatchRemote.Click -= obj;
+                    _m_oNewMatchRemote.Click -= m_oNewMatchRemote_Click;
                 }
                 _m_oNewMatchRemote = value;
                 if (_m_oNewMatchRemote != null)
                 {
-                    _m_oNewMatchRemote.Click += obj;
+                    _m_oNewMatchRemote.Click += m_oNewMatchRemote_Click;
                 }
             }
         }
@@ -133,15 +129,14 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                RemoteButton.ClickEventHandler obj = m_oMatchTimeStartStopRemote_Click;
                 if (_m_oMatchTimeStartStopRemote != null)
                 {
-                    _m_oMatchTimeStartStopRemote.Click -= obj;
+                    _m_oMatchTimeStartStopRemote.Click -= m_oMatchTimeStartStopRemote_Click;
                 }
                 _m_oMatchTimeStartStopRemote = value;
                 if (_m_oMatchTimeStartStopRemote != null)
                 {
-                    _m_oMatchTimeStartStopRemote.Click += obj;
+                    _m_oMatchTimeStartStopRemote.Click += m_oMatchTimeStartStopRemote_Click;
                 }
             }
         }
@@ -155,15 +150,14 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                RemoteButton.ClickEventHandler obj = m_oMatchTimeResetRemote_Click;
                 if (_m_oMatchTimeResetRemote != null)
                 {
-                    _m_oMatchTimeResetRemote.Click -= obj;
+                    _m_oMatchTimeResetRemote.Click -= m_oMatchTimeResetRemote_Click;
                 }
                 _m_oMatchTimeResetRemote = value;
                 if (_m_oMatchTimeResetRemote != null)
                 {
-                    _m_oMatchTimeResetRemote.Click += obj;
+                    _m_oMatchTimeResetRemote.Click += m_oMatchTimeResetRemote_Click;
                 }
             }
         }
@@ -177,15 +171,14 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                RemoteButton.ClickEventHandler obj = m_oTimeoutToggleRemote_Click;
                 if (_m_oTimeoutToggleRemote != null)
                 {
-                    _m_oTimeoutToggleRemote.Click -= obj;
+                    _m_oTimeoutToggleRemote.Click -= m_oTimeoutToggleRemote_Click;
                 }
                 _m_oTimeoutToggleRemote = value;
                 if (_m_oTimeoutToggleRemote != null)
                 {
-                    _m_oTimeoutToggleRemote.Click += obj;
+                    _m_oTimeoutToggleRemote.Click += m_oTimeoutToggleRemote_Click;
                 }
             }
         }
@@ -199,15 +192,14 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                RemoteButton.ClickEventHandler obj = m_oServeHome1Remote_Click;
                 if (_m_oServeHome1Remote != null)
                 {
-                    _m_oServeHome1Remote.Click -= obj;
+                    _m_oServeHome1Remote.Click -= m_oServeHome1Remote_Click;
                 }
                 _m_oServeHome1Remote = value;
                 if (_m_oServeHome1Remote != null)
                 {
-                    _m_oServeHome1Remote.Click += obj;
+                    _m_oServeHome1Remote.Click += m_oServeHome1Remote_Click;
                 }
             }
         }
@@ -221,15 +213,14 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                RemoteButton.ClickEventHandler obj = m_oServeHome2Remote_Click;
                 if (_m_oServeHome2Remote != null)
                 {
-                    _m_oServeHome2Remote.Click -= obj;
+                    _m_oServeHome2Remote.Click -= m_oServeHome2Remote_Click;
                 }
                 _m_oServeHome2Remote = value;
                 if (_m_oServeHome2Remote != null)
                 {
-                    _m_oServeHome2Remote.Click += obj;
+                    _m_oServeHome2Remote.Click += m_oServeHome2Remote_Click;
                 }
             }
         }
@@ -243,15 +234,14 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                RemoteButton.ClickEventHandler obj = m_oServeVisitor1Remote_Click;
                 if (_m_oServeVisitor1Remote != null)
                 {
-                    _m_oServeVisitor1Remote.Click -= obj;
+                    _m_oServeVisitor1Remote.Click -= m_oServeVisitor1Remote_Click;
                 }
                 _m_oServeVisitor1Remote = value;
                 if (_m_oServeVisitor1Remote != null)
                 {
-                    _m_oServeVisitor1Remote.Click += obj;
+                    _m_oServeVisitor1Remote.Click += m_oServeVisitor1Remote_Click;
                 }
             }
         }
@@ -265,15 +255,14 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                RemoteButton.ClickEventHandler obj = m_oServeVisitor2Remote_Click;
                 if (_m_oServeVisitor2Remote != null)
                 {
-                    _m_oServeVisitor2Remote.Click -= obj;
+                    _m_oServeVisitor2Remote.Click -= m_oServeVisitor2Remote_Click;
                 }
                 _m_oServeVisitor2Remote = value;
                 if (_m_oServeVisitor2Remote != null)
                 {
-                    _m_oServeVisitor2Remote.Click += obj;
+                    _m_oServeVisitor2Remote.Click += m_oServeVisitor2Remote_Click;
                 }
             }
         }
@@ -287,15 +276,14 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                RemoteButton.ClickEventHandler obj = m_oServeNoneRemote_Click;
                 if (_m_oServeNoneRemote != null)
                 {
-                    _m_oServeNoneRemote.Click -= obj;
+                    _m_oServeNoneRemote.Click -= m_oServeNoneRemote_Click;
                 }
                 _m_oServeNoneRemote = value;
                 if (_m_oServeNoneRemote != null)
                 {
-                    _m_oServeNoneRemote.Click += obj;
+                    _m_oServeNoneRemote.Click += m_oServeNoneRemote_Click;
                 }
             }
         }

@@ -262,16 +262,15 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = Version_Click;
                 if (_Version != null)
                 {
-                    _Version.Click -= handler;
+                    _Version.Click -= Version_Click;
                 }
 
                 _Version = value;
                 if (_Version != null)
                 {
-                    _Version.Click += handler;
+                    _Version.Click += Version_Click;
                 }
             }
         }
@@ -286,16 +285,15 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = Copyright_Click;
                 if (_Copyright != null)
                 {
-                    _Copyright.Click -= handler;
+                    _Copyright.Click -= Copyright_Click;
                 }
 
                 _Copyright = value;
                 if (_Copyright != null)
                 {
-                    _Copyright.Click += handler;
+                    _Copyright.Click += Copyright_Click;
                 }
             }
         }
@@ -340,16 +338,15 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = btnHelp_Click;
                 if (_btnHelp != null)
                 {
-                    _btnHelp.Click -= handler;
+                    _btnHelp.Click -= btnHelp_Click;
                 }
 
                 _btnHelp = value;
                 if (_btnHelp != null)
                 {
-                    _btnHelp.Click += handler;
+                    _btnHelp.Click += btnHelp_Click;
                 }
             }
         }
@@ -364,16 +361,15 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = btnOptions_Click;
                 if (_btnOptions != null)
                 {
-                    _btnOptions.Click -= handler;
+                    _btnOptions.Click -= btnOptions_Click;
                 }
 
                 _btnOptions = value;
                 if (_btnOptions != null)
                 {
-                    _btnOptions.Click += handler;
+                    _btnOptions.Click += btnOptions_Click;
                 }
             }
         }
@@ -388,16 +384,15 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = btnOk_Click;
                 if (_btnOk != null)
                 {
-                    _btnOk.Click -= handler;
+                    _btnOk.Click -= btnOk_Click;
                 }
 
                 _btnOk = value;
                 if (_btnOk != null)
                 {
-                    _btnOk.Click += handler;
+                    _btnOk.Click += btnOk_Click;
                 }
             }
         }
@@ -412,16 +407,15 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = Label1_Click;
                 if (_Label1 != null)
                 {
-                    _Label1.Click -= handler;
+                    _Label1.Click -= Label1_Click;
                 }
 
                 _Label1 = value;
                 if (_Label1 != null)
                 {
-                    _Label1.Click += handler;
+                    _Label1.Click += Label1_Click;
                 }
             }
         }
@@ -436,16 +430,15 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = Label2_Click;
                 if (_Label2 != null)
                 {
-                    _Label2.Click -= handler;
+                    _Label2.Click -= Label2_Click;
                 }
 
                 _Label2 = value;
                 if (_Label2 != null)
                 {
-                    _Label2.Click += handler;
+                    _Label2.Click += Label2_Click;
                 }
             }
         }
@@ -460,16 +453,15 @@ namespace Tennis_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler handler = lnkConfigureMultipleScreens_LinkClicked;
                 if (_lnkConfigureMultipleScreens != null)
                 {
-                    _lnkConfigureMultipleScreens.LinkClicked -= handler;
+                    _lnkConfigureMultipleScreens.LinkClicked -= lnkConfigureMultipleScreens_LinkClicked;
                 }
 
                 _lnkConfigureMultipleScreens = value;
                 if (_lnkConfigureMultipleScreens != null)
                 {
-                    _lnkConfigureMultipleScreens.LinkClicked += handler;
+                    _lnkConfigureMultipleScreens.LinkClicked += lnkConfigureMultipleScreens_LinkClicked;
                 }
             }
         }
