@@ -53,61 +53,29 @@ namespace Tennis_Scoreboard_Pro {
         /// </summary>
         private void RemoteSetupComponents()
         {
-            {
-                var withBlock = m_oRemoteBoxPointsHChange;
-                withBlock.Title = "Home Points";
-                withBlock.Content = BuildPointsChangeBoxContent(m_oPointsHRemote);
-            }
-            {
-                var withBlock = m_oRemoteBoxPointsVChange;
-                withBlock.Title = "Visitor Points";
-                withBlock.Content = BuildPointsChangeBoxContent(m_oPointsVRemote);
-            }
-            {
-                var withBlock = m_oRemoteBoxServe;
-                withBlock.Title = "Serving Player";
-                // BuildServeBoxContent returns object, so the cast is needed. It holds because the
-                // builder always returns a RemoteContentList, which converts to IRemoteContent.
-                withBlock.Content = (MD.HttpRemote.IRemoteContent)BuildServeBoxContent();
-            }
-            {
-                var withBlock = m_oRemoteBoxMatchTimeChange;
-                withBlock.Title = "Match Time";
-                withBlock.Content = BuildMatchTimeChangeBoxContent();
-            }
-            {
-                var withBlock = m_oRemoteBoxTimeOutChange;
-                withBlock.Title = "Timeout";
-                withBlock.Content = (MD.HttpRemote.IRemoteContent)BuildTimeOutChangeBoxContent();
-            }
-            {
-                var withBlock = m_oRemoteBoxBuzzer;
-                withBlock.Title = "Buzzer";
-                withBlock.Content = (MD.HttpRemote.IRemoteContent)BuildSingleButtonBoxContent(m_oBuzzerToggleRemote, "On/Off");
-            }
-            {
-                var withBlock = m_oRemoteBoxHorn;
-                withBlock.Title = "Horn";
-                withBlock.Content = (MD.HttpRemote.IRemoteContent)BuildSingleButtonBoxContent(m_oHornToggleRemote, "On/Off");
-            }
-            {
-                var withBlock = m_oRemoteBoxActionsGame;
-                withBlock.Title = "Actions";
-                withBlock.Content = (MD.HttpRemote.IRemoteContent)BuildGameActionsBoxContent();
-            }
-            {
-                var withBlock = m_oRemoteBoxMatchTimeSet;
-                withBlock.Title = "Match Time";
-                withBlock.Content = BuildMatchTimeSetBoxContent();
-            }
-            {
-                var withBlock = m_oRemoteBoxActionsAdvanced;
-                withBlock.Title = "Actions";
-                // The confirmation text is given only when ConfirmNewMatch() returns true. The New
-                // Game button in BuildGameActionsBoxContent follows the same rule with
-                // ConfirmNewGame().
-                withBlock.Content = (MD.HttpRemote.IRemoteContent)BuildSingleButtonBoxContent(m_oNewMatchRemote, "New Match", modScoreboard.ConfirmNewMatch() ? "Are you sure you want to clear all values and start a new match?" : "");
-            }
+            m_oRemoteBoxPointsHChange.Title = "Home Points";
+            m_oRemoteBoxPointsHChange.Content = BuildPointsChangeBoxContent(m_oPointsHRemote);
+            m_oRemoteBoxPointsVChange.Title = "Visitor Points";
+            m_oRemoteBoxPointsVChange.Content = BuildPointsChangeBoxContent(m_oPointsVRemote);
+            m_oRemoteBoxServe.Title = "Serving Player";
+            m_oRemoteBoxServe.Content = BuildServeBoxContent();
+            m_oRemoteBoxMatchTimeChange.Title = "Match Time";
+            m_oRemoteBoxMatchTimeChange.Content = BuildMatchTimeChangeBoxContent();
+            m_oRemoteBoxTimeOutChange.Title = "Timeout";
+            m_oRemoteBoxTimeOutChange.Content = BuildTimeOutChangeBoxContent();
+            m_oRemoteBoxBuzzer.Title = "Buzzer";
+            m_oRemoteBoxBuzzer.Content = BuildSingleButtonBoxContent(m_oBuzzerToggleRemote, "On/Off");
+            m_oRemoteBoxHorn.Title = "Horn";
+            m_oRemoteBoxHorn.Content = BuildSingleButtonBoxContent(m_oHornToggleRemote, "On/Off");
+            m_oRemoteBoxActionsGame.Title = "Actions";
+            m_oRemoteBoxActionsGame.Content = BuildGameActionsBoxContent();
+            m_oRemoteBoxMatchTimeSet.Title = "Match Time";
+            m_oRemoteBoxMatchTimeSet.Content = BuildMatchTimeSetBoxContent();
+            m_oRemoteBoxActionsAdvanced.Title = "Actions";
+            // The confirmation text is given only when ConfirmNewMatch() returns true. The New
+            // Game button in BuildGameActionsBoxContent follows the same rule with
+            // ConfirmNewGame().
+            m_oRemoteBoxActionsAdvanced.Content = BuildSingleButtonBoxContent(m_oNewMatchRemote, "New Match", modScoreboard.ConfirmNewMatch() ? "Are you sure you want to clear all values and start a new match?" : "");
         }
 
         private void RemoteSetPageBindings()
@@ -169,55 +137,49 @@ namespace Tennis_Scoreboard_Pro {
             // The server resolves content tokens through this handler. The keys below are the
             // token names each remote box answers to.
             m_oRemoteServer.ContentTokenHandler = m_oContentTokenHandler;
-            {
-                var withBlock = m_oContentTokenHandler;
-                withBlock["PointsHomeChange"] = m_oRemoteBoxPointsHChange;
-                withBlock["PointsVisitorChange"] = m_oRemoteBoxPointsVChange;
-                withBlock["ServePlayer"] = m_oRemoteBoxServe;
-                withBlock["MatchTimeChange"] = m_oRemoteBoxMatchTimeChange;
-                withBlock["TimeOutChange"] = m_oRemoteBoxTimeOutChange;
-                withBlock["Buzzer"] = m_oRemoteBoxBuzzer;
-                withBlock["Horn"] = m_oRemoteBoxHorn;
-                withBlock["ActionsGame"] = m_oRemoteBoxActionsGame;
-                withBlock["MatchTimeSet"] = m_oRemoteBoxMatchTimeSet;
-                withBlock["ActionsAdvanced"] = m_oRemoteBoxActionsAdvanced;
-            }
-            {
-                var withBlock = m_oRemoteServer;
-                // AddCommandReceiverRemoteField takes its argument by ref as the base type, so
-                // each field goes through a RemoteFieldBase local. It is then cast back, which
-                // only holds while the callee leaves a RemoteNumber in it.
-                MD.HttpRemote.RemoteFieldBase RemoteFieldBase = m_oSetsHome1Remote;
-                withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase);
-                m_oSetsHome1Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase;
-                MD.HttpRemote.RemoteFieldBase RemoteFieldBase1 = m_oSetsHome2Remote;
-                withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase1);
-                m_oSetsHome2Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase1;
-                MD.HttpRemote.RemoteFieldBase RemoteFieldBase2 = m_oSetsHome3Remote;
-                withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase2);
-                m_oSetsHome3Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase2;
-                MD.HttpRemote.RemoteFieldBase RemoteFieldBase3 = m_oSetsHome4Remote;
-                withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase3);
-                m_oSetsHome4Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase3;
-                MD.HttpRemote.RemoteFieldBase RemoteFieldBase4 = m_oSetsHome5Remote;
-                withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase4);
-                m_oSetsHome5Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase4;
-                MD.HttpRemote.RemoteFieldBase RemoteFieldBase5 = m_oSetsVisitor1Remote;
-                withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase5);
-                m_oSetsVisitor1Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase5;
-                MD.HttpRemote.RemoteFieldBase RemoteFieldBase6 = m_oSetsVisitor2Remote;
-                withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase6);
-                m_oSetsVisitor2Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase6;
-                MD.HttpRemote.RemoteFieldBase RemoteFieldBase7 = m_oSetsVisitor3Remote;
-                withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase7);
-                m_oSetsVisitor3Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase7;
-                MD.HttpRemote.RemoteFieldBase RemoteFieldBase8 = m_oSetsVisitor4Remote;
-                withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase8);
-                m_oSetsVisitor4Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase8;
-                MD.HttpRemote.RemoteFieldBase RemoteFieldBase9 = m_oSetsVisitor5Remote;
-                withBlock.AddCommandReceiverRemoteField(ref RemoteFieldBase9);
-                m_oSetsVisitor5Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase9;
-            }
+            m_oContentTokenHandler["PointsHomeChange"] = m_oRemoteBoxPointsHChange;
+            m_oContentTokenHandler["PointsVisitorChange"] = m_oRemoteBoxPointsVChange;
+            m_oContentTokenHandler["ServePlayer"] = m_oRemoteBoxServe;
+            m_oContentTokenHandler["MatchTimeChange"] = m_oRemoteBoxMatchTimeChange;
+            m_oContentTokenHandler["TimeOutChange"] = m_oRemoteBoxTimeOutChange;
+            m_oContentTokenHandler["Buzzer"] = m_oRemoteBoxBuzzer;
+            m_oContentTokenHandler["Horn"] = m_oRemoteBoxHorn;
+            m_oContentTokenHandler["ActionsGame"] = m_oRemoteBoxActionsGame;
+            m_oContentTokenHandler["MatchTimeSet"] = m_oRemoteBoxMatchTimeSet;
+            m_oContentTokenHandler["ActionsAdvanced"] = m_oRemoteBoxActionsAdvanced;
+            // AddCommandReceiverRemoteField takes its argument by ref as the base type, so
+            // each field goes through a RemoteFieldBase local. It is then cast back, which
+            // only holds while the callee leaves a RemoteNumber in it.
+            MD.HttpRemote.RemoteFieldBase RemoteFieldBase = m_oSetsHome1Remote;
+            m_oRemoteServer.AddCommandReceiverRemoteField(ref RemoteFieldBase);
+            m_oSetsHome1Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase;
+            MD.HttpRemote.RemoteFieldBase RemoteFieldBase1 = m_oSetsHome2Remote;
+            m_oRemoteServer.AddCommandReceiverRemoteField(ref RemoteFieldBase1);
+            m_oSetsHome2Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase1;
+            MD.HttpRemote.RemoteFieldBase RemoteFieldBase2 = m_oSetsHome3Remote;
+            m_oRemoteServer.AddCommandReceiverRemoteField(ref RemoteFieldBase2);
+            m_oSetsHome3Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase2;
+            MD.HttpRemote.RemoteFieldBase RemoteFieldBase3 = m_oSetsHome4Remote;
+            m_oRemoteServer.AddCommandReceiverRemoteField(ref RemoteFieldBase3);
+            m_oSetsHome4Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase3;
+            MD.HttpRemote.RemoteFieldBase RemoteFieldBase4 = m_oSetsHome5Remote;
+            m_oRemoteServer.AddCommandReceiverRemoteField(ref RemoteFieldBase4);
+            m_oSetsHome5Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase4;
+            MD.HttpRemote.RemoteFieldBase RemoteFieldBase5 = m_oSetsVisitor1Remote;
+            m_oRemoteServer.AddCommandReceiverRemoteField(ref RemoteFieldBase5);
+            m_oSetsVisitor1Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase5;
+            MD.HttpRemote.RemoteFieldBase RemoteFieldBase6 = m_oSetsVisitor2Remote;
+            m_oRemoteServer.AddCommandReceiverRemoteField(ref RemoteFieldBase6);
+            m_oSetsVisitor2Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase6;
+            MD.HttpRemote.RemoteFieldBase RemoteFieldBase7 = m_oSetsVisitor3Remote;
+            m_oRemoteServer.AddCommandReceiverRemoteField(ref RemoteFieldBase7);
+            m_oSetsVisitor3Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase7;
+            MD.HttpRemote.RemoteFieldBase RemoteFieldBase8 = m_oSetsVisitor4Remote;
+            m_oRemoteServer.AddCommandReceiverRemoteField(ref RemoteFieldBase8);
+            m_oSetsVisitor4Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase8;
+            MD.HttpRemote.RemoteFieldBase RemoteFieldBase9 = m_oSetsVisitor5Remote;
+            m_oRemoteServer.AddCommandReceiverRemoteField(ref RemoteFieldBase9);
+            m_oSetsVisitor5Remote = (MD.HttpRemote.RemoteNumber)RemoteFieldBase9;
         }
         #endregion
 
@@ -447,17 +409,12 @@ namespace Tennis_Scoreboard_Pro {
         private MD.HttpRemote.RemoteButtonGroup RemoteNumberButtonsPlus1Minus1(ref MD.HttpRemote.RemoteNumber TheRemoteNumber)
         {
             MD.HttpRemote.RemoteButtonGroup RemoteButtonGroup = new MD.HttpRemote.RemoteButtonGroup();
-            var _withBlock = RemoteButtonGroup;
-            _withBlock.Add(TheRemoteNumber.GetRemoteContentButtonChange(1));
-            _withBlock.Add(TheRemoteNumber.GetRemoteContentButtonChange(-1));
+            RemoteButtonGroup.Add(TheRemoteNumber.GetRemoteContentButtonChange(1));
+            RemoteButtonGroup.Add(TheRemoteNumber.GetRemoteContentButtonChange(-1));
             return RemoteButtonGroup;
         }
 
-        /// <summary>
-        /// Returns object although the value is always a RemoteContentList. Callers cast it to
-        /// IRemoteContent.
-        /// </summary>
-        private object BuildServeBoxContent()
+        private MD.HttpRemote.IRemoteContent BuildServeBoxContent()
         {
             MD.HttpRemote.RemoteContentList RemoteContentList = new MD.HttpRemote.RemoteContentList();
             MD.HttpRemote.RemoteContentTable RemoteContentTable = new MD.HttpRemote.RemoteContentTable();
@@ -507,7 +464,7 @@ namespace Tennis_Scoreboard_Pro {
             return RemoteContentList;
         }
 
-        private object BuildTimeOutChangeBoxContent()
+        private MD.HttpRemote.IRemoteContent BuildTimeOutChangeBoxContent()
         {
             MD.HttpRemote.RemoteContentList RemoteContentList = new MD.HttpRemote.RemoteContentList();
             MD.HttpRemote.RemoteContentTable RemoteContentTable = new MD.HttpRemote.RemoteContentTable();
@@ -525,7 +482,7 @@ namespace Tennis_Scoreboard_Pro {
         /// The row starts with an empty cell before the button cell. Keep it, so the layout matches
         /// BuildGameActionsBoxContent. An empty confirm text is passed through unchanged.
         /// </summary>
-        private object BuildSingleButtonBoxContent(MD.HttpRemote.RemoteButton TheButton, string TheText, string TheConfirmText = "")
+        private MD.HttpRemote.IRemoteContent BuildSingleButtonBoxContent(MD.HttpRemote.RemoteButton TheButton, string TheText, string TheConfirmText = "")
         {
             MD.HttpRemote.RemoteContentList RemoteContentList = new MD.HttpRemote.RemoteContentList();
             MD.HttpRemote.RemoteContentTable RemoteContentTable = new MD.HttpRemote.RemoteContentTable();
@@ -544,7 +501,7 @@ namespace Tennis_Scoreboard_Pro {
         /// <summary>
         /// Leading empty cell, then Tie Break, then New Game, in one row.
         /// </summary>
-        private object BuildGameActionsBoxContent()
+        private MD.HttpRemote.IRemoteContent BuildGameActionsBoxContent()
         {
             MD.HttpRemote.RemoteContentList RemoteContentList = new MD.HttpRemote.RemoteContentList();
             MD.HttpRemote.RemoteContentTable RemoteContentTable = new MD.HttpRemote.RemoteContentTable();
