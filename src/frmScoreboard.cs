@@ -350,10 +350,10 @@ namespace Tennis_Scoreboard_Pro
             // the next serve update. Each shape is the serve colour when selected and the form
             // background otherwise. The controller copies the resulting fills so both windows
             // always match.
-            shpServeHome1.FillColor = (Color)Interaction.IIf(ServeIndicator == ServeEnum.Home1, modScoreboard.SBOptions.get_Color("ServeIndicators"), modScoreboard.SBOptions.get_Color("FormBackground"));
-            shpServeHome2.FillColor = (Color)Interaction.IIf(ServeIndicator == ServeEnum.Home2, modScoreboard.SBOptions.get_Color("ServeIndicators"), modScoreboard.SBOptions.get_Color("FormBackground"));
-            shpServeVisitor1.FillColor = (Color)Interaction.IIf(ServeIndicator == ServeEnum.Visitor1, modScoreboard.SBOptions.get_Color("ServeIndicators"), modScoreboard.SBOptions.get_Color("FormBackground"));
-            shpServeVisitor2.FillColor = (Color)Interaction.IIf(ServeIndicator == ServeEnum.Visitor2, modScoreboard.SBOptions.get_Color("ServeIndicators"), modScoreboard.SBOptions.get_Color("FormBackground"));
+            shpServeHome1.FillColor = ServeIndicator == ServeEnum.Home1 ? modScoreboard.SBOptions.get_Color("ServeIndicators") : modScoreboard.SBOptions.get_Color("FormBackground");
+            shpServeHome2.FillColor = ServeIndicator == ServeEnum.Home2 ? modScoreboard.SBOptions.get_Color("ServeIndicators") : modScoreboard.SBOptions.get_Color("FormBackground");
+            shpServeVisitor1.FillColor = ServeIndicator == ServeEnum.Visitor1 ? modScoreboard.SBOptions.get_Color("ServeIndicators") : modScoreboard.SBOptions.get_Color("FormBackground");
+            shpServeVisitor2.FillColor = ServeIndicator == ServeEnum.Visitor2 ? modScoreboard.SBOptions.get_Color("ServeIndicators") : modScoreboard.SBOptions.get_Color("FormBackground");
             My.MyProject.Forms.frmController.shpServeHome1.FillColor = shpServeHome1.FillColor;
             My.MyProject.Forms.frmController.shpServeHome2.FillColor = shpServeHome2.FillColor;
             My.MyProject.Forms.frmController.shpServeVisitor1.FillColor = shpServeVisitor1.FillColor;
@@ -497,7 +497,7 @@ namespace Tennis_Scoreboard_Pro
                 // Val reads the shown text as a number, so non-numeric text counts as 0. The
                 // result is stored back as text. There is no upper or lower bound: 0 minus 1 shows
                 // "-1". The same applies to every tie-break and set counter below.
-                hScoreTieBreakH.Value = Conversions.ToString(Operators.AddObject(Conversion.Val(hScoreTieBreakH.Value), 1));
+                hScoreTieBreakH.Value = Conversions.ToString(Conversion.Val(hScoreTieBreakH.Value) + 1);
             }
             else
             {
@@ -511,7 +511,7 @@ namespace Tennis_Scoreboard_Pro
         {
             if (IsTieBreakMode)
             {
-                hScoreTieBreakH.Value = Conversions.ToString(Operators.SubtractObject(Conversion.Val(hScoreTieBreakH.Value), 1));
+                hScoreTieBreakH.Value = Conversions.ToString(Conversion.Val(hScoreTieBreakH.Value) - 1);
             }
             else
             {
@@ -523,7 +523,7 @@ namespace Tennis_Scoreboard_Pro
         {
             if (IsTieBreakMode)
             {
-                hScoreTieBreakV.Value = Conversions.ToString(Operators.AddObject(Conversion.Val(hScoreTieBreakV.Value), 1));
+                hScoreTieBreakV.Value = Conversions.ToString(Conversion.Val(hScoreTieBreakV.Value) + 1);
             }
             else
             {
@@ -535,7 +535,7 @@ namespace Tennis_Scoreboard_Pro
         {
             if (IsTieBreakMode)
             {
-                hScoreTieBreakV.Value = Conversions.ToString(Operators.SubtractObject(Conversion.Val(hScoreTieBreakV.Value), 1));
+                hScoreTieBreakV.Value = Conversions.ToString(Conversion.Val(hScoreTieBreakV.Value) - 1);
             }
             else
             {
@@ -545,102 +545,102 @@ namespace Tennis_Scoreboard_Pro
 
         internal void SetsHome1Plus1()
         {
-            hSetsHome1.Value = Conversions.ToString(Operators.AddObject(Conversion.Val(hSetsHome1.Value), 1));
+            hSetsHome1.Value = Conversions.ToString(Conversion.Val(hSetsHome1.Value) + 1);
         }
 
         internal void SetsHome1Minus1()
         {
-            hSetsHome1.Value = Conversions.ToString(Operators.SubtractObject(Conversion.Val(hSetsHome1.Value), 1));
+            hSetsHome1.Value = Conversions.ToString(Conversion.Val(hSetsHome1.Value) - 1);
         }
 
         internal void SetsHome2Plus1()
         {
-            hSetsHome2.Value = Conversions.ToString(Operators.AddObject(Conversion.Val(hSetsHome2.Value), 1));
+            hSetsHome2.Value = Conversions.ToString(Conversion.Val(hSetsHome2.Value) + 1);
         }
 
         internal void SetsHome2Minus1()
         {
-            hSetsHome2.Value = Conversions.ToString(Operators.SubtractObject(Conversion.Val(hSetsHome2.Value), 1));
+            hSetsHome2.Value = Conversions.ToString(Conversion.Val(hSetsHome2.Value) - 1);
         }
 
         internal void SetsHome3Plus1()
         {
-            hSetsHome3.Value = Conversions.ToString(Operators.AddObject(Conversion.Val(hSetsHome3.Value), 1));
+            hSetsHome3.Value = Conversions.ToString(Conversion.Val(hSetsHome3.Value) + 1);
         }
 
         internal void SetsHome3Minus1()
         {
-            hSetsHome3.Value = Conversions.ToString(Operators.SubtractObject(Conversion.Val(hSetsHome3.Value), 1));
+            hSetsHome3.Value = Conversions.ToString(Conversion.Val(hSetsHome3.Value) - 1);
         }
 
         internal void SetsHome4Plus1()
         {
-            hSetsHome4.Value = Conversions.ToString(Operators.AddObject(Conversion.Val(hSetsHome4.Value), 1));
+            hSetsHome4.Value = Conversions.ToString(Conversion.Val(hSetsHome4.Value) + 1);
         }
 
         internal void SetsHome4Minus1()
         {
-            hSetsHome4.Value = Conversions.ToString(Operators.SubtractObject(Conversion.Val(hSetsHome4.Value), 1));
+            hSetsHome4.Value = Conversions.ToString(Conversion.Val(hSetsHome4.Value) - 1);
         }
 
         internal void SetsHome5Plus1()
         {
-            hSetsHome5.Value = Conversions.ToString(Operators.AddObject(Conversion.Val(hSetsHome5.Value), 1));
+            hSetsHome5.Value = Conversions.ToString(Conversion.Val(hSetsHome5.Value) + 1);
         }
 
         internal void SetsHome5Minus1()
         {
-            hSetsHome5.Value = Conversions.ToString(Operators.SubtractObject(Conversion.Val(hSetsHome5.Value), 1));
+            hSetsHome5.Value = Conversions.ToString(Conversion.Val(hSetsHome5.Value) - 1);
         }
 
         internal void SetsVisitor1Plus1()
         {
-            hSetsVisitor1.Value = Conversions.ToString(Operators.AddObject(Conversion.Val(hSetsVisitor1.Value), 1));
+            hSetsVisitor1.Value = Conversions.ToString(Conversion.Val(hSetsVisitor1.Value) + 1);
         }
 
         internal void SetsVisitor1Minus1()
         {
-            hSetsVisitor1.Value = Conversions.ToString(Operators.SubtractObject(Conversion.Val(hSetsVisitor1.Value), 1));
+            hSetsVisitor1.Value = Conversions.ToString(Conversion.Val(hSetsVisitor1.Value) - 1);
         }
 
         internal void SetsVisitor2Plus1()
         {
-            hSetsVisitor2.Value = Conversions.ToString(Operators.AddObject(Conversion.Val(hSetsVisitor2.Value), 1));
+            hSetsVisitor2.Value = Conversions.ToString(Conversion.Val(hSetsVisitor2.Value) + 1);
         }
 
         internal void SetsVisitor2Minus1()
         {
-            hSetsVisitor2.Value = Conversions.ToString(Operators.SubtractObject(Conversion.Val(hSetsVisitor2.Value), 1));
+            hSetsVisitor2.Value = Conversions.ToString(Conversion.Val(hSetsVisitor2.Value) - 1);
         }
 
         internal void SetsVisitor3Plus1()
         {
-            hSetsVisitor3.Value = Conversions.ToString(Operators.AddObject(Conversion.Val(hSetsVisitor3.Value), 1));
+            hSetsVisitor3.Value = Conversions.ToString(Conversion.Val(hSetsVisitor3.Value) + 1);
         }
 
         internal void SetsVisitor3Minus1()
         {
-            hSetsVisitor3.Value = Conversions.ToString(Operators.SubtractObject(Conversion.Val(hSetsVisitor3.Value), 1));
+            hSetsVisitor3.Value = Conversions.ToString(Conversion.Val(hSetsVisitor3.Value) - 1);
         }
 
         internal void SetsVisitor4Plus1()
         {
-            hSetsVisitor4.Value = Conversions.ToString(Operators.AddObject(Conversion.Val(hSetsVisitor4.Value), 1));
+            hSetsVisitor4.Value = Conversions.ToString(Conversion.Val(hSetsVisitor4.Value) + 1);
         }
 
         internal void SetsVisitor4Minus1()
         {
-            hSetsVisitor4.Value = Conversions.ToString(Operators.SubtractObject(Conversion.Val(hSetsVisitor4.Value), 1));
+            hSetsVisitor4.Value = Conversions.ToString(Conversion.Val(hSetsVisitor4.Value) - 1);
         }
 
         internal void SetsVisitor5Plus1()
         {
-            hSetsVisitor5.Value = Conversions.ToString(Operators.AddObject(Conversion.Val(hSetsVisitor5.Value), 1));
+            hSetsVisitor5.Value = Conversions.ToString(Conversion.Val(hSetsVisitor5.Value) + 1);
         }
 
         internal void SetsVisitor5Minus1()
         {
-            hSetsVisitor5.Value = Conversions.ToString(Operators.SubtractObject(Conversion.Val(hSetsVisitor5.Value), 1));
+            hSetsVisitor5.Value = Conversions.ToString(Conversion.Val(hSetsVisitor5.Value) - 1);
         }
 
         /// <summary>
