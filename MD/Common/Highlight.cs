@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace MD.Common
 {
     /// <summary>
-    /// A frame in BackColor (its background; a Region cuts the inside out), Thickness pixels wide, around the selected element. It moves next to the
+    /// A frame in BackColor (its background; a Region cuts the inside out), Thickness times ThicknessProportion pixels wide, around the selected element. It moves next to the
     /// element (same parent, just behind it) so the frame shows even around controls inside panels,
     /// and follows the element when it moves or resizes.
     /// </summary>

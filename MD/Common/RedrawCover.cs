@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace MD.Common
 {
     /// <summary>
-    /// Hides a control's redrawing between Cover and Uncover: on Windows with WM_SETREDRAW, elsewhere
-    /// (Mono) by suspending layout; Uncover then redraws the control and its children once.
+    /// Hides a control's redrawing between Cover and Uncover by suspending its layout, and on Windows
+    /// also with WM_SETREDRAW; Uncover then redraws the control and its children once.
     /// </summary>
     public class RedrawCover
     {

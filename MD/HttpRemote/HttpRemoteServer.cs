@@ -107,7 +107,7 @@ namespace MD.HttpRemote
                     return;
                 }
                 int first = Math.Max(1, PortAutoPreferred);
-                for (int port = first; port <= 65535 && port < first + 100 && m_Listener == null; port++)
+                for (int port = first; port <= IPEndPoint.MaxPort && port < first + 100 && m_Listener == null; port++)
                 {
                     m_Listener = Listen(port);
                     if (m_Listener != null) PortAutoPreferred = port;

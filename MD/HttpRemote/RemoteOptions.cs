@@ -20,7 +20,7 @@ namespace MD.HttpRemote
 
         private readonly TextBox txtUsername = new TextBox { Location = new Point(100, 8), Width = 160 };
         private readonly TextBox txtPassword = new TextBox { Location = new Point(100, 36), Width = 160, UseSystemPasswordChar = true };
-        private readonly NumericUpDown nudPort = new NumericUpDown { Location = new Point(100, 64), Width = 70, Minimum = 1, Maximum = 65535, Value = 80 };
+        private readonly NumericUpDown nudPort = new NumericUpDown { Location = new Point(100, 64), Width = 70, Minimum = 1, Maximum = IPEndPoint.MaxPort, Value = 80 };
         private readonly CheckBox chkPortAuto = new CheckBox { Location = new Point(184, 64), AutoSize = true, Text = "Automatic" };
         private readonly Button btnStartStop = new Button { Location = new Point(8, 98), Size = new Size(80, 24), Text = "Start" };
         private readonly Label lblStatus = new Label { Location = new Point(100, 98), Size = new Size(244, 44), Text = "Stopped" };
@@ -47,7 +47,7 @@ namespace MD.HttpRemote
         public string Password { get => txtPassword.Text; set => Set(() => txtPassword.Text = value ?? ""); }
 
         /// <summary>The fixed port, kept within 1-65535.</summary>
-        public int Port { get => (int)nudPort.Value; set => Set(() => nudPort.Value = Math.Min(Math.Max(value, 1), 65535)); }
+        public int Port { get => (int)nudPort.Value; set => Set(() => nudPort.Value = Math.Min(Math.Max(value, 1), IPEndPoint.MaxPort)); }
 
         public bool PortAuto { get => chkPortAuto.Checked; set => Set(() => chkPortAuto.Checked = value); }
 

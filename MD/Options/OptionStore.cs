@@ -118,9 +118,9 @@ namespace MD.Options
         }
 
         /// <summary>Reads stored text back as the kind of the option's default.</summary>
-        private static object Parse(object kind, string text)
+        private static object Parse(object defaultValue, string text)
         {
-            switch (kind)
+            switch (defaultValue)
             {
                 case Keys _: return (Keys)int.Parse(text, CultureInfo.InvariantCulture);
                 case Color _: return Color.FromArgb(int.Parse(text, CultureInfo.InvariantCulture));
