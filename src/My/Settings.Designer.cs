@@ -17,7 +17,7 @@ namespace Tennis_Scoreboard_Pro.My
 
         private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.SettingsBase.Synchronized(new MySettings())));
 
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         public MySettings()
         {
@@ -39,9 +39,7 @@ namespace Tennis_Scoreboard_Pro.My
             {
                 if (!addedHandler)
                 {
-                    object obj = addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    lock (obj)
+                    lock (addedHandlerLockObject)
                     {
                         if (!addedHandler)
                         {
