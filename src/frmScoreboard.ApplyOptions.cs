@@ -154,16 +154,15 @@ namespace Tennis_Scoreboard_Pro
 
         internal void frmScoreboard_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            var KeyCode = e.KeyCode;
-            switch (KeyCode)
+            switch (e.KeyCode)
             {
-                case var @case when @case == modScoreboard.SBOptions["Buzzer"]:
+                case var key when key == modScoreboard.SBOptions["Buzzer"]:
                     {
                         BuzzerStop();
                         break;
                     }
 
-                case var case1 when case1 == modScoreboard.SBOptions["Horn"]:
+                case var key when key == modScoreboard.SBOptions["Horn"]:
                     {
                         HornStop();
                         break;
