@@ -243,9 +243,9 @@ namespace Tennis_Scoreboard_Pro
 
         private void btnPrintForm_Click(object sender, System.EventArgs e)
         {
-            DialogResult OKPressed = this.PrintDialog1.ShowDialog(this);
+            DialogResult printDialogResult = this.PrintDialog1.ShowDialog(this);
             // Any result other than Cancel goes ahead and prints.
-            if (OKPressed != DialogResult.Cancel)
+            if (printDialogResult != DialogResult.Cancel)
             {
                 // The dialog's settings replace the designer's, and landscape is forced
                 // afterwards, overriding the orientation chosen in the dialog.
