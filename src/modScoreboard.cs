@@ -121,7 +121,7 @@ namespace Tennis_Scoreboard_Pro
         /// <summary>
         /// The stored name is "EndOfPeriod", whatever the member is called.
         /// </summary>
-        public const string cSEnfOfMatch = "EndOfPeriod";
+        public const string cSEndOfMatch = "EndOfPeriod";
         public const string cSEndOfTimeOut = "EndOfTimeOut";
 
         public const string cDClockDirection = "ClockDirection";
