@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using MD.Common;
 using MD.Timing;
-using Tennis_Scoreboard_Pro;
 using Xunit;
 using static Scoreboard.Tests.ProgramHarness;
 

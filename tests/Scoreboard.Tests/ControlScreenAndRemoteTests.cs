@@ -2,16 +2,11 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Net;
-using System.Net.Http;
-using System.Net.Http.Headers;
 using System.Net.Sockets;
 using System.Reflection;
-using System.Text;
 using System.Text.RegularExpressions;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using MD.Common;
-using MD.LED;
 using Microsoft.VisualBasic.PowerPacks;
 using Tennis_Scoreboard_Pro;
 using Xunit;
@@ -47,7 +42,7 @@ namespace Scoreboard.Tests
         }
 
         /// <summary>Every named control but the buttons, and every serve marker, of the control screen matches the board's.</summary>
-        private static void AssertMirrored(Form board, frmController screen)
+        private static void AssertMirrored(frmScoreboard board, frmController screen)
         {
             Control[] All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))).Where(x => x.Name != "").ToArray();
             var boardControls = All(board).ToDictionary(c => c.Name);
@@ -58,7 +53,7 @@ namespace Scoreboard.Tests
             }
             foreach (OvalShape s in screen.ShapeContainer1.Shapes)
             {
-                var b = (OvalShape)((frmScoreboard)board).ShapeContainer1.Shapes.First(x => x.Name == s.Name);
+                var b = (OvalShape)board.ShapeContainer1.Shapes.First(x => x.Name == s.Name);
                 Assert.Equal((b.FillColor, b.BorderColor), (s.FillColor, s.BorderColor));
             }
             Assert.Equal(board.BackColor, screen.BackColor);
@@ -219,7 +214,7 @@ namespace Scoreboard.Tests
                 ("NewMatch", () => board.lednSetsHome2.Text == "" && board.lednScoreVisitor.Text == "0"),
             })
             {
-                Assert.Equal((HttpStatusCode)303, Send(port, "field=" + command).StatusCode);
+                Assert.Equal(HttpStatusCode.SeeOther, Send(port, "field=" + command).StatusCode);
                 Until(done);
             }
 

@@ -98,7 +98,7 @@ namespace Scoreboard.Tests
             Assert.EndsWith("||</body>", html);
             Assert.Equal(HttpStatusCode.NotFound, Send(port, "/missing").StatusCode);
 
-            Assert.Equal((HttpStatusCode)303, Send(port, "/cmd", "field=ServeHome1").StatusCode);
+            Assert.Equal(HttpStatusCode.SeeOther, Send(port, "/cmd", "field=ServeHome1").StatusCode);
             Send(port, "/cmd", "field=SetsHome1&value=3");
             Assert.True(PumpUntil(() => clickThreads.Count == 1 && handler.Value == "3", 5000));
             Assert.Equal(Thread.CurrentThread.ManagedThreadId, clickThreads[0]);
