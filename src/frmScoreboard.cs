@@ -743,8 +743,8 @@ namespace Tennis_Scoreboard_Pro
             else
             {
                 // The owner is the controller when visible, otherwise this board.
-                Form c = My.MyProject.Forms.frmController.Visible ? My.MyProject.Forms.frmController : (Form)this;
-                if (My.MyProject.Forms.frmOptions.ShowDialog(c) == DialogResult.OK)
+                Form owner = My.MyProject.Forms.frmController.Visible ? My.MyProject.Forms.frmController : this;
+                if (My.MyProject.Forms.frmOptions.ShowDialog(owner) == DialogResult.OK)
                 {
                     ApplyOptions();
                 }
