@@ -1,6 +1,5 @@
 using System;
 using System.Configuration;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using System.Diagnostics;
 using Microsoft.VisualBasic.CompilerServices;
